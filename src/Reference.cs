@@ -1771,6 +1771,1571 @@ namespace lormero.Negocio.ws_Tray {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.9031")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.shop.example/webservice/v2/ws_servidor.php")]
+    public class ImportaProdutoPorIDArray {
+        
+        private string id_produtoField;
+        
+        private string cod_referenciaField;
+        
+        private string id_marcaField;
+        
+        private string descricaoField;
+        
+        private string descricao_curtaField;
+        
+        private string custoField;
+        
+        private string precoField;
+        
+        private string peso_cubicoField;
+        
+        private string pesoField;
+        
+        private string disponivelField;
+        
+        private string informacaoField;
+        
+        private string garantiaField;
+        
+        private string disponibilidadeField;
+        
+        private string estoqueField;
+        
+        private string estoque_minimoField;
+        
+        private string destaqueField;
+        
+        private string data_cadastroField;
+        
+        private string info_precoField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="integer")]
+        public string id_produto {
+            get {
+                return this.id_produtoField;
+            }
+            set {
+                this.id_produtoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string cod_referencia {
+            get {
+                return this.cod_referenciaField;
+            }
+            set {
+                this.cod_referenciaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="integer")]
+        public string id_marca {
+            get {
+                return this.id_marcaField;
+            }
+            set {
+                this.id_marcaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string descricao {
+            get {
+                return this.descricaoField;
+            }
+            set {
+                this.descricaoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string descricao_curta {
+            get {
+                return this.descricao_curtaField;
+            }
+            set {
+                this.descricao_curtaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string custo {
+            get {
+                return this.custoField;
+            }
+            set {
+                this.custoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string preco {
+            get {
+                return this.precoField;
+            }
+            set {
+                this.precoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string peso_cubico {
+            get {
+                return this.peso_cubicoField;
+            }
+            set {
+                this.peso_cubicoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string peso {
+            get {
+                return this.pesoField;
+            }
+            set {
+                this.pesoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string disponivel {
+            get {
+                return this.disponivelField;
+            }
+            set {
+                this.disponivelField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string informacao {
+            get {
+                return this.informacaoField;
+            }
+            set {
+                this.informacaoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string garantia {
+            get {
+                return this.garantiaField;
+            }
+            set {
+                this.garantiaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string disponibilidade {
+            get {
+                return this.disponibilidadeField;
+            }
+            set {
+                this.disponibilidadeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="integer")]
+        public string estoque {
+            get {
+                return this.estoqueField;
+            }
+            set {
+                this.estoqueField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="integer")]
+        public string estoque_minimo {
+            get {
+                return this.estoque_minimoField;
+            }
+            set {
+                this.estoque_minimoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string destaque {
+            get {
+                return this.destaqueField;
+            }
+            set {
+                this.destaqueField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string data_cadastro {
+            get {
+                return this.data_cadastroField;
+            }
+            set {
+                this.data_cadastroField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string info_preco {
+            get {
+                return this.info_precoField;
+            }
+            set {
+                this.info_precoField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.9031")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.shop.example/webservice/v2/ws_servidor.php")]
+    public class Cliente {
+        
+        private string id_clienteField;
+        
+        private string id_paisField;
+        
+        private string id_revendaField;
+        
+        private string tipo_pessoaField;
+        
+        private string bloqueadoField;
+        
+        private string nomeField;
+        
+        private string cnpf_cpfField;
+        
+        private string ie_rgField;
+        
+        private System.DateTime data_nascField;
+        
+        private System.DateTime data_cadastroField;
+        
+        private string emailField;
+        
+        private string senhaField;
+        
+        private string observacaoField;
+        
+        private string ativoField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="integer")]
+        public string id_cliente {
+            get {
+                return this.id_clienteField;
+            }
+            set {
+                this.id_clienteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="integer")]
+        public string id_pais {
+            get {
+                return this.id_paisField;
+            }
+            set {
+                this.id_paisField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="integer")]
+        public string id_revenda {
+            get {
+                return this.id_revendaField;
+            }
+            set {
+                this.id_revendaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string tipo_pessoa {
+            get {
+                return this.tipo_pessoaField;
+            }
+            set {
+                this.tipo_pessoaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string bloqueado {
+            get {
+                return this.bloqueadoField;
+            }
+            set {
+                this.bloqueadoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string nome {
+            get {
+                return this.nomeField;
+            }
+            set {
+                this.nomeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string cnpf_cpf {
+            get {
+                return this.cnpf_cpfField;
+            }
+            set {
+                this.cnpf_cpfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ie_rg {
+            get {
+                return this.ie_rgField;
+            }
+            set {
+                this.ie_rgField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="date")]
+        public System.DateTime data_nasc {
+            get {
+                return this.data_nascField;
+            }
+            set {
+                this.data_nascField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="date")]
+        public System.DateTime data_cadastro {
+            get {
+                return this.data_cadastroField;
+            }
+            set {
+                this.data_cadastroField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string email {
+            get {
+                return this.emailField;
+            }
+            set {
+                this.emailField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string senha {
+            get {
+                return this.senhaField;
+            }
+            set {
+                this.senhaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string observacao {
+            get {
+                return this.observacaoField;
+            }
+            set {
+                this.observacaoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ativo {
+            get {
+                return this.ativoField;
+            }
+            set {
+                this.ativoField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.9031")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.shop.example/webservice/v2/ws_servidor.php")]
+    public class ClienteSemDadosPedido {
+        
+        private string id_clienteField;
+        
+        private string id_paisField;
+        
+        private string id_revendaField;
+        
+        private string tipo_pessoaField;
+        
+        private string bloqueadoField;
+        
+        private string nomeField;
+        
+        private string cnpf_cpfField;
+        
+        private string ie_rgField;
+        
+        private System.DateTime data_nascField;
+        
+        private System.DateTime data_cadastroField;
+        
+        private string emailField;
+        
+        private string senhaField;
+        
+        private string observacaoField;
+        
+        private string ativoField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="integer")]
+        public string id_cliente {
+            get {
+                return this.id_clienteField;
+            }
+            set {
+                this.id_clienteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="integer")]
+        public string id_pais {
+            get {
+                return this.id_paisField;
+            }
+            set {
+                this.id_paisField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="integer")]
+        public string id_revenda {
+            get {
+                return this.id_revendaField;
+            }
+            set {
+                this.id_revendaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string tipo_pessoa {
+            get {
+                return this.tipo_pessoaField;
+            }
+            set {
+                this.tipo_pessoaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string bloqueado {
+            get {
+                return this.bloqueadoField;
+            }
+            set {
+                this.bloqueadoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string nome {
+            get {
+                return this.nomeField;
+            }
+            set {
+                this.nomeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string cnpf_cpf {
+            get {
+                return this.cnpf_cpfField;
+            }
+            set {
+                this.cnpf_cpfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ie_rg {
+            get {
+                return this.ie_rgField;
+            }
+            set {
+                this.ie_rgField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="date")]
+        public System.DateTime data_nasc {
+            get {
+                return this.data_nascField;
+            }
+            set {
+                this.data_nascField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="date")]
+        public System.DateTime data_cadastro {
+            get {
+                return this.data_cadastroField;
+            }
+            set {
+                this.data_cadastroField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string email {
+            get {
+                return this.emailField;
+            }
+            set {
+                this.emailField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string senha {
+            get {
+                return this.senhaField;
+            }
+            set {
+                this.senhaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string observacao {
+            get {
+                return this.observacaoField;
+            }
+            set {
+                this.observacaoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ativo {
+            get {
+                return this.ativoField;
+            }
+            set {
+                this.ativoField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.9031")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.shop.example/webservice/v2/ws_servidor.php")]
+    public class ClienteAvancado {
+        
+        private string id_clienteField;
+        
+        private string id_paisField;
+        
+        private string id_revendaField;
+        
+        private string tipo_pessoaField;
+        
+        private string bloqueadoField;
+        
+        private string nomeField;
+        
+        private string cnpf_cpfField;
+        
+        private string ie_rgField;
+        
+        private System.DateTime data_nascField;
+        
+        private System.DateTime data_cadastroField;
+        
+        private string emailField;
+        
+        private string senhaField;
+        
+        private string observacaoField;
+        
+        private string ativoField;
+        
+        private string desconto_revendaField;
+        
+        private string razao_socialField;
+        
+        private Endereco[] enderecosField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="integer")]
+        public string id_cliente {
+            get {
+                return this.id_clienteField;
+            }
+            set {
+                this.id_clienteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="integer")]
+        public string id_pais {
+            get {
+                return this.id_paisField;
+            }
+            set {
+                this.id_paisField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="integer")]
+        public string id_revenda {
+            get {
+                return this.id_revendaField;
+            }
+            set {
+                this.id_revendaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string tipo_pessoa {
+            get {
+                return this.tipo_pessoaField;
+            }
+            set {
+                this.tipo_pessoaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string bloqueado {
+            get {
+                return this.bloqueadoField;
+            }
+            set {
+                this.bloqueadoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string nome {
+            get {
+                return this.nomeField;
+            }
+            set {
+                this.nomeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string cnpf_cpf {
+            get {
+                return this.cnpf_cpfField;
+            }
+            set {
+                this.cnpf_cpfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ie_rg {
+            get {
+                return this.ie_rgField;
+            }
+            set {
+                this.ie_rgField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="date")]
+        public System.DateTime data_nasc {
+            get {
+                return this.data_nascField;
+            }
+            set {
+                this.data_nascField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="date")]
+        public System.DateTime data_cadastro {
+            get {
+                return this.data_cadastroField;
+            }
+            set {
+                this.data_cadastroField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string email {
+            get {
+                return this.emailField;
+            }
+            set {
+                this.emailField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string senha {
+            get {
+                return this.senhaField;
+            }
+            set {
+                this.senhaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string observacao {
+            get {
+                return this.observacaoField;
+            }
+            set {
+                this.observacaoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ativo {
+            get {
+                return this.ativoField;
+            }
+            set {
+                this.ativoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string desconto_revenda {
+            get {
+                return this.desconto_revendaField;
+            }
+            set {
+                this.desconto_revendaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string razao_social {
+            get {
+                return this.razao_socialField;
+            }
+            set {
+                this.razao_socialField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public Endereco[] enderecos {
+            get {
+                return this.enderecosField;
+            }
+            set {
+                this.enderecosField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.9031")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.shop.example/webservice/v2/ws_servidor.php")]
+    public class ClienteSemDadosPedidoAvancado {
+        
+        private string id_clienteField;
+        
+        private string id_paisField;
+        
+        private string id_revendaField;
+        
+        private string tipo_pessoaField;
+        
+        private string bloqueadoField;
+        
+        private string nomeField;
+        
+        private string cnpf_cpfField;
+        
+        private string ie_rgField;
+        
+        private System.DateTime data_nascField;
+        
+        private System.DateTime data_cadastroField;
+        
+        private string emailField;
+        
+        private string senhaField;
+        
+        private string observacaoField;
+        
+        private string ativoField;
+        
+        private string desconto_revendaField;
+        
+        private string razao_socialField;
+        
+        private Endereco[] enderecosField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="integer")]
+        public string id_cliente {
+            get {
+                return this.id_clienteField;
+            }
+            set {
+                this.id_clienteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="integer")]
+        public string id_pais {
+            get {
+                return this.id_paisField;
+            }
+            set {
+                this.id_paisField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="integer")]
+        public string id_revenda {
+            get {
+                return this.id_revendaField;
+            }
+            set {
+                this.id_revendaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string tipo_pessoa {
+            get {
+                return this.tipo_pessoaField;
+            }
+            set {
+                this.tipo_pessoaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string bloqueado {
+            get {
+                return this.bloqueadoField;
+            }
+            set {
+                this.bloqueadoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string nome {
+            get {
+                return this.nomeField;
+            }
+            set {
+                this.nomeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string cnpf_cpf {
+            get {
+                return this.cnpf_cpfField;
+            }
+            set {
+                this.cnpf_cpfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ie_rg {
+            get {
+                return this.ie_rgField;
+            }
+            set {
+                this.ie_rgField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="date")]
+        public System.DateTime data_nasc {
+            get {
+                return this.data_nascField;
+            }
+            set {
+                this.data_nascField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="date")]
+        public System.DateTime data_cadastro {
+            get {
+                return this.data_cadastroField;
+            }
+            set {
+                this.data_cadastroField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string email {
+            get {
+                return this.emailField;
+            }
+            set {
+                this.emailField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string senha {
+            get {
+                return this.senhaField;
+            }
+            set {
+                this.senhaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string observacao {
+            get {
+                return this.observacaoField;
+            }
+            set {
+                this.observacaoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ativo {
+            get {
+                return this.ativoField;
+            }
+            set {
+                this.ativoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string desconto_revenda {
+            get {
+                return this.desconto_revendaField;
+            }
+            set {
+                this.desconto_revendaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string razao_social {
+            get {
+                return this.razao_socialField;
+            }
+            set {
+                this.razao_socialField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public Endereco[] enderecos {
+            get {
+                return this.enderecosField;
+            }
+            set {
+                this.enderecosField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.9031")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.shop.example/webservice/v2/ws_servidor.php")]
+    public class Endereco {
+        
+        private string logradouroField;
+        
+        private string numeroField;
+        
+        private string bairroField;
+        
+        private string complementoField;
+        
+        private string cidadeField;
+        
+        private string estadoField;
+        
+        private string cepField;
+        
+        private string paisField;
+        
+        private string descricaoField;
+        
+        private string destinatarioField;
+        
+        private string tipo_entregaField;
+        
+        /// <remarks/>
+        public string logradouro {
+            get {
+                return this.logradouroField;
+            }
+            set {
+                this.logradouroField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string numero {
+            get {
+                return this.numeroField;
+            }
+            set {
+                this.numeroField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string bairro {
+            get {
+                return this.bairroField;
+            }
+            set {
+                this.bairroField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string complemento {
+            get {
+                return this.complementoField;
+            }
+            set {
+                this.complementoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string cidade {
+            get {
+                return this.cidadeField;
+            }
+            set {
+                this.cidadeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string estado {
+            get {
+                return this.estadoField;
+            }
+            set {
+                this.estadoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="integer")]
+        public string cep {
+            get {
+                return this.cepField;
+            }
+            set {
+                this.cepField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string pais {
+            get {
+                return this.paisField;
+            }
+            set {
+                this.paisField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string descricao {
+            get {
+                return this.descricaoField;
+            }
+            set {
+                this.descricaoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string destinatario {
+            get {
+                return this.destinatarioField;
+            }
+            set {
+                this.destinatarioField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string tipo_entrega {
+            get {
+                return this.tipo_entregaField;
+            }
+            set {
+                this.tipo_entregaField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.9031")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.shop.example/webservice/v2/ws_servidor.php")]
+    public class EnderecoClienteComId {
+        
+        private string id_enderecoField;
+        
+        private string logradouroField;
+        
+        private string numeroField;
+        
+        private string bairroField;
+        
+        private string complementoField;
+        
+        private string cidadeField;
+        
+        private string estadoField;
+        
+        private string cepField;
+        
+        private string paisField;
+        
+        private string descricaoField;
+        
+        private string destinatarioField;
+        
+        private string tipo_entregaField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="integer")]
+        public string id_endereco {
+            get {
+                return this.id_enderecoField;
+            }
+            set {
+                this.id_enderecoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string logradouro {
+            get {
+                return this.logradouroField;
+            }
+            set {
+                this.logradouroField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string numero {
+            get {
+                return this.numeroField;
+            }
+            set {
+                this.numeroField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string bairro {
+            get {
+                return this.bairroField;
+            }
+            set {
+                this.bairroField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string complemento {
+            get {
+                return this.complementoField;
+            }
+            set {
+                this.complementoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string cidade {
+            get {
+                return this.cidadeField;
+            }
+            set {
+                this.cidadeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string estado {
+            get {
+                return this.estadoField;
+            }
+            set {
+                this.estadoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="integer")]
+        public string cep {
+            get {
+                return this.cepField;
+            }
+            set {
+                this.cepField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string pais {
+            get {
+                return this.paisField;
+            }
+            set {
+                this.paisField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string descricao {
+            get {
+                return this.descricaoField;
+            }
+            set {
+                this.descricaoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string destinatario {
+            get {
+                return this.destinatarioField;
+            }
+            set {
+                this.destinatarioField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string tipo_entrega {
+            get {
+                return this.tipo_entregaField;
+            }
+            set {
+                this.tipo_entregaField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.9031")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.shop.example/webservice/v2/ws_servidor.php")]
+    public class FormaPagamento {
+        
+        private string id_forma_pagamentoField;
+        
+        private string forma_pagamentoField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="integer")]
+        public string id_forma_pagamento {
+            get {
+                return this.id_forma_pagamentoField;
+            }
+            set {
+                this.id_forma_pagamentoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string forma_pagamento {
+            get {
+                return this.forma_pagamentoField;
+            }
+            set {
+                this.forma_pagamentoField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.9031")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.shop.example/webservice/v2/ws_servidor.php")]
+    public class Categoria {
+        
+        private string id_categoriaField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="integer")]
+        public string id_categoria {
+            get {
+                return this.id_categoriaField;
+            }
+            set {
+                this.id_categoriaField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.9031")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.shop.example/webservice/v2/ws_servidor.php")]
+    public class InformacaoSimples {
+        
+        private string TextoField;
+        
+        /// <remarks/>
+        public string Texto {
+            get {
+                return this.TextoField;
+            }
+            set {
+                this.TextoField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.9031")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.shop.example/webservice/v2/ws_servidor.php")]
+    public class Pedido {
+        
+        private string id_pedidoField;
+        
+        private string id_clienteField;
+        
+        private string dataField;
+        
+        private string horaField;
+        
+        private string statusField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="integer")]
+        public string id_pedido {
+            get {
+                return this.id_pedidoField;
+            }
+            set {
+                this.id_pedidoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="integer")]
+        public string id_cliente {
+            get {
+                return this.id_clienteField;
+            }
+            set {
+                this.id_clienteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string data {
+            get {
+                return this.dataField;
+            }
+            set {
+                this.dataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string hora {
+            get {
+                return this.horaField;
+            }
+            set {
+                this.horaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.9031")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.shop.example/webservice/v2/ws_servidor.php")]
+    public class Item_pedido {
+        
+        private string id_pedidoField;
+        
+        private string id_produtoField;
+        
+        private string id_gradeField;
+        
+        private string quantidadeField;
+        
+        private string precoField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="integer")]
+        public string id_pedido {
+            get {
+                return this.id_pedidoField;
+            }
+            set {
+                this.id_pedidoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="integer")]
+        public string id_produto {
+            get {
+                return this.id_produtoField;
+            }
+            set {
+                this.id_produtoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="integer")]
+        public string id_grade {
+            get {
+                return this.id_gradeField;
+            }
+            set {
+                this.id_gradeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute(DataType="integer")]
+        public string quantidade {
+            get {
+                return this.quantidadeField;
+            }
+            set {
+                this.quantidadeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string preco {
+            get {
+                return this.precoField;
+            }
+            set {
+                this.precoField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.9031")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.shop.example/webservice/v2/ws_servidor.php")]
+    public class EnderecoCliente {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.9031")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.shop.example/webservice/v2/ws_servidor.php")]
+    public class DadoExtra {
+    }
 }
 
 #pragma warning restore 1591

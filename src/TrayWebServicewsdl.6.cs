@@ -76,14 +76,14 @@ namespace lormero.Negocio.ws_Tray {
         private void OnfWSImportaClientesSemDadosPedidoAvancadoOperationCompleted(object arg) {
             // With no subscriber the outcome, including any error, is dropped without a trace, so
             // a handler must be attached before the Async method is called.
-            if ((this.fWSImportaClientesSemDadosPedidoAvancadoCompleted != null)) {
+            if ((this.ag != null)) {
                 // InvokeAsync hands an InvokeCompletedEventArgs to this callback. It carries the
                 // decoded results, the exception if the call failed, the cancel flag and the
                 // caller's userState.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // All four values are copied into the operation-specific args type, and the proxy
                 // itself is passed as sender, so one handler can serve several proxies.
-                this.fWSImportaClientesSemDadosPedidoAvancadoCompleted(this, new fWSImportaClientesSemDadosPedidoAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ag(this, new fWSImportaClientesSemDadosPedidoAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -134,12 +134,12 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSImportaClientePorIdOperationCompleted(object arg) {
             // No subscriber means the result is discarded.
-            if ((this.fWSImportaClientePorIdCompleted != null)) {
+            if ((this.ah != null)) {
                 // The cast relies on InvokeAsync supplying this args type.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed through whole, so the typed args read the Cliente array from
                 // its first element, just as the blocking method does.
-                this.fWSImportaClientePorIdCompleted(this, new fWSImportaClientePorIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ah(this, new fWSImportaClientePorIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -186,12 +186,12 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSImportaClientePorIdAvancadoOperationCompleted(object arg) {
             // With no handler attached, the call's outcome is lost.
-            if ((this.fWSImportaClientePorIdAvancadoCompleted != null)) {
+            if ((this.ai != null)) {
                 // This cast is the same as in the other completion handlers.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are forwarded, so handlers must inspect them before reading
                 // the result.
-                this.fWSImportaClientePorIdAvancadoCompleted(this, new fWSImportaClientePorIdAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ai(this, new fWSImportaClientePorIdAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -238,12 +238,12 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSImportaClientePorEmailOperationCompleted(object arg) {
             // The event is raised only when someone has subscribed.
-            if ((this.fWSImportaClientePorEmailCompleted != null)) {
+            if ((this.aj != null)) {
                 // The args are unpacked from the framework's generic completion object.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The caller's userState returns here unchanged, so concurrent lookups can be
                 // matched to their requests.
-                this.fWSImportaClientePorEmailCompleted(this, new fWSImportaClientePorEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aj(this, new fWSImportaClientePorEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -290,12 +290,12 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSImportaClientePorEmailAvancadoOperationCompleted(object arg) {
             // Without subscribers nothing is raised.
-            if ((this.fWSImportaClientePorEmailAvancadoCompleted != null)) {
+            if ((this.ak != null)) {
                 // The framework's completion args are cast back from object.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, error, cancel flag and state are handed to the typed args in that
                 // order.
-                this.fWSImportaClientePorEmailAvancadoCompleted(this, new fWSImportaClientePorEmailAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ak(this, new fWSImportaClientePorEmailAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -341,11 +341,11 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSImportaClientePorCPFOperationCompleted(object arg) {
             // Skips raising when nobody listens.
-            if ((this.fWSImportaClientePorCPFCompleted != null)) {
+            if ((this.al != null)) {
                 // Unwraps the generic completion data.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Wraps it in the CPF-specific args, with this proxy as sender.
-                this.fWSImportaClientePorCPFCompleted(this, new fWSImportaClientePorCPFCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.al(this, new fWSImportaClientePorCPFCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -390,11 +390,11 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSImportaClientePorCPFAvancadoOperationCompleted(object arg) {
             // No handler means no notification.
-            if ((this.fWSImportaClientePorCPFAvancadoCompleted != null)) {
+            if ((this.am != null)) {
                 // The framework's args are recovered by cast.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Raises the typed event with all four completion values.
-                this.fWSImportaClientePorCPFAvancadoCompleted(this, new fWSImportaClientePorCPFAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.am(this, new fWSImportaClientePorCPFAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -440,11 +440,11 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSImportaClientePorCNPJOperationCompleted(object arg) {
             // Only raised when subscribed.
-            if ((this.fWSImportaClientePorCNPJCompleted != null)) {
+            if ((this.an != null)) {
                 // Unwraps the completion object.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Builds the CNPJ-specific args and raises the event.
-                this.fWSImportaClientePorCNPJCompleted(this, new fWSImportaClientePorCNPJCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.an(this, new fWSImportaClientePorCNPJCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -488,11 +488,11 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSImportaClientePorCNPJAvancadoOperationCompleted(object arg) {
             // Nothing is raised without a handler.
-            if ((this.fWSImportaClientePorCNPJAvancadoCompleted != null)) {
+            if ((this.ao != null)) {
                 // Casts the framework's argument back to its real type.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Raises the typed event, with this proxy as sender.
-                this.fWSImportaClientePorCNPJAvancadoCompleted(this, new fWSImportaClientePorCNPJAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ao(this, new fWSImportaClientePorCNPJAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -538,11 +538,11 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSImportaClientePorPedidoAvancadoOperationCompleted(object arg) {
             // Skipped when nobody subscribed.
-            if ((this.fWSImportaClientePorPedidoAvancadoCompleted != null)) {
+            if ((this.ap != null)) {
                 // Unwraps the generic completion.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Raises the typed event with results, error, cancel flag and state.
-                this.fWSImportaClientePorPedidoAvancadoCompleted(this, new fWSImportaClientePorPedidoAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ap(this, new fWSImportaClientePorPedidoAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -597,11 +597,11 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSImportaPedidosOperationCompleted(object arg) {
             // Only raised when a handler is attached.
-            if ((this.fWSImportaPedidosCompleted != null)) {
+            if ((this.aq != null)) {
                 // Recovers the framework's completion args.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Raises the order-import event with all four completion values.
-                this.fWSImportaPedidosCompleted(this, new fWSImportaPedidosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aq(this, new fWSImportaPedidosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -647,11 +647,11 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSImportaPedidoPorIdOperationCompleted(object arg) {
             // No subscriber means no event.
-            if ((this.fWSImportaPedidoPorIdCompleted != null)) {
+            if ((this.ar != null)) {
                 // Unwraps the completion.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Raises the typed event with results, error, cancel flag and state.
-                this.fWSImportaPedidoPorIdCompleted(this, new fWSImportaPedidoPorIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ar(this, new fWSImportaPedidoPorIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

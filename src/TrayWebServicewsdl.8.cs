@@ -85,11 +85,11 @@ namespace lormero.Negocio.ws_Tray {
         /// is dropped silently, and that includes any Error from the call.
         /// </summary>
         private void OnfWSCadastraCompreJuntoOperationCompleted(object arg) {
-            if ((this.fWSCadastraCompreJuntoCompleted != null)) {
+            if ((this.bf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed through unchanged. Subscribers must check them
                 // before they read Results, because Results is not filled in when the call failed.
-                this.fWSCadastraCompreJuntoCompleted(this, new fWSCadastraCompreJuntoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bf(this, new fWSCadastraCompreJuntoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -152,9 +152,9 @@ namespace lormero.Negocio.ws_Tray {
         }
 
         private void OnfWSCadastraCompreJuntoAvancadoOperationCompleted(object arg) {
-            if ((this.fWSCadastraCompreJuntoAvancadoCompleted != null)) {
+            if ((this.bg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fWSCadastraCompreJuntoAvancadoCompleted(this, new fWSCadastraCompreJuntoAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bg(this, new fWSCadastraCompreJuntoAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -196,9 +196,9 @@ namespace lormero.Negocio.ws_Tray {
         }
 
         private void OnfWSRelacionaProdutoOperationCompleted(object arg) {
-            if ((this.fWSRelacionaProdutoCompleted != null)) {
+            if ((this.bh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fWSRelacionaProdutoCompleted(this, new fWSRelacionaProdutoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bh(this, new fWSRelacionaProdutoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -241,9 +241,9 @@ namespace lormero.Negocio.ws_Tray {
         }
 
         private void OnfWSCadastraListaDesejosOperationCompleted(object arg) {
-            if ((this.fWSCadastraListaDesejosCompleted != null)) {
+            if ((this.bi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fWSCadastraListaDesejosCompleted(this, new fWSCadastraListaDesejosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bi(this, new fWSCadastraListaDesejosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -279,9 +279,9 @@ namespace lormero.Negocio.ws_Tray {
         }
 
         private void OnfWSCadastraListaProdutosOperationCompleted(object arg) {
-            if ((this.fWSCadastraListaProdutosCompleted != null)) {
+            if ((this.bj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fWSCadastraListaProdutosCompleted(this, new fWSCadastraListaProdutosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bj(this, new fWSCadastraListaProdutosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -317,9 +317,9 @@ namespace lormero.Negocio.ws_Tray {
         }
 
         private void OnfWSExcluiListaDesejosOperationCompleted(object arg) {
-            if ((this.fWSExcluiListaDesejosCompleted != null)) {
+            if ((this.bk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fWSExcluiListaDesejosCompleted(this, new fWSExcluiListaDesejosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bk(this, new fWSExcluiListaDesejosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -355,9 +355,9 @@ namespace lormero.Negocio.ws_Tray {
         }
 
         private void OnfWSExcluirProdutoListaOperationCompleted(object arg) {
-            if ((this.fWSExcluirProdutoListaCompleted != null)) {
+            if ((this.bl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fWSExcluirProdutoListaCompleted(this, new fWSExcluirProdutoListaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bl(this, new fWSExcluirProdutoListaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -396,9 +396,9 @@ namespace lormero.Negocio.ws_Tray {
         }
 
         private void OnfWSExportaPagamentosPedidoOperationCompleted(object arg) {
-            if ((this.fWSExportaPagamentosPedidoCompleted != null)) {
+            if ((this.bm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fWSExportaPagamentosPedidoCompleted(this, new fWSExportaPagamentosPedidoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bm(this, new fWSExportaPagamentosPedidoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -437,9 +437,9 @@ namespace lormero.Negocio.ws_Tray {
         }
 
         private void OnfWSBuscavendaListasOperationCompleted(object arg) {
-            if ((this.fWSBuscavendaListasCompleted != null)) {
+            if ((this.bn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fWSBuscavendaListasCompleted(this, new fWSBuscavendaListasCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bn(this, new fWSBuscavendaListasCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -474,9 +474,9 @@ namespace lormero.Negocio.ws_Tray {
         }
 
         private void OnfWSBuscaListasOperationCompleted(object arg) {
-            if ((this.fWSBuscaListasCompleted != null)) {
+            if ((this.bo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fWSBuscaListasCompleted(this, new fWSBuscaListasCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bo(this, new fWSBuscaListasCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -524,9 +524,9 @@ namespace lormero.Negocio.ws_Tray {
         /// subscribers.
         /// </summary>
         private void OnfWSImportaListasDesejoOperationCompleted(object arg) {
-            if ((this.fWSImportaListasDesejoCompleted != null)) {
+            if ((this.bp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fWSImportaListasDesejoCompleted(this, new fWSImportaListasDesejoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bp(this, new fWSImportaListasDesejoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

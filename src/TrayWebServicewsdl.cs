@@ -5,39 +5,6 @@ namespace lormero.Negocio.ws_Tray {
     using System.Xml.Serialization;
     
     
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.9031")]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(InformacaoSimples))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(RelacionamentoImposto))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(Informacao))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(EnderecoClienteComId))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(Cliente))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(DadoExtra))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(Endereco))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(FormaPagamento))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(ClienteSemDadosPedido))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(Chaves))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(Parcela_pedido))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(Item_pedido))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(Pagamentos))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(DadosBuscaLista))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(EnderecoCliente))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(ClienteAvancado))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(ClienteSemDadosPedidoAvancado))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(DadosBuscaListaVendas))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(DadosListaProdutos))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(DadosListaDesejos))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(ProdutosRelacionados))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(ProdutosKit))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(StatusPedidos))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(GrupoImposto))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(Categoria))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(NotaFiscalPedido))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(DadosNotaFiscal))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(ProdutoPreco))]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Web.Services.WebServiceBindingAttribute(Name="TrayWebServicewsdlBinding", Namespace="http://www.lojaexemplo.example/webservice/v2/ws_servidor.php")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class TrayWebServicewsdl : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private System.Threading.SendOrPostCallback fWSCadastraPerfilOperationCompleted;
@@ -196,6 +163,160 @@ namespace lormero.Negocio.ws_Tray {
         
         private bool useDefaultCredentialsSetExplicitly;
         
+        private fWSCadastraPerfilCompletedEventHandler a;
+        
+        private fWSCadastraCategoriaCompletedEventHandler b;
+        
+        private fWSCadastraMarcaCompletedEventHandler c;
+        
+        private fWSCadastraProdutoCompletedEventHandler d;
+        
+        private fWSImportaProdutoPorIDCompletedEventHandler f;
+        
+        private fWSImportaProdutoPorCodReferenciaCompletedEventHandler g;
+        
+        private fWSCadastraProdutoSimplesCompletedEventHandler h;
+        
+        private fWSCadastraCaracteristicaCompletedEventHandler i;
+        
+        private fWSRelacionaCategPerfilCompletedEventHandler j;
+        
+        private fWSRelacionaCaractPerfilCompletedEventHandler k;
+        
+        private fWSRelacionaCategProdutoCompletedEventHandler l;
+        
+        private fWSCadastraDadosProdutoCompletedEventHandler m;
+        
+        private fWSCadastraGradeProdutoCompletedEventHandler n;
+        
+        private fWSCadastraVariaProdutosCompletedEventHandler o;
+        
+        private fWSCadastraPromocaoCompletedEventHandler p;
+        
+        private fWSRelacionaPromoProdutoCompletedEventHandler q;
+        
+        private fWSCadastraClienteCompletedEventHandler r;
+        
+        private fWSConsultaEnderecosClienteCompletedEventHandler s;
+        
+        private fWSFormasPagamentosDisponiveisCompletedEventHandler t;
+        
+        private fWSExcluiEnderecoClienteCompletedEventHandler u;
+        
+        private fWSCadastraClienteAvancadoCompletedEventHandler v;
+        
+        private fWSCadastraContatosClienteCompletedEventHandler w;
+        
+        private fWSCadastraEnderecoClienteCompletedEventHandler x;
+        
+        private fWSRelacionaDescontoAcrescimoProdutoCompletedEventHandler y;
+        
+        private fWSCadastraListaEnderecoCompletedEventHandler z;
+        
+        private fWSCadastraEnderecoClienteAvancadoCompletedEventHandler aa;
+        
+        private fWSImportaClientesCompletedEventHandler ab;
+        
+        private fWSImportaClientesAvancadoCompletedEventHandler ac;
+        
+        private fWSImportaClientesComPedidoCompletedEventHandler ad;
+        
+        private fWSImportaClientesComPedidoAvancadoCompletedEventHandler ae;
+        
+        private fWSImportaClientesSemDadosPedidoCompletedEventHandler af;
+        
+        private fWSImportaClientesSemDadosPedidoAvancadoCompletedEventHandler ag;
+        
+        private fWSImportaClientePorIdCompletedEventHandler ah;
+        
+        private fWSImportaClientePorIdAvancadoCompletedEventHandler ai;
+        
+        private fWSImportaClientePorEmailCompletedEventHandler aj;
+        
+        private fWSImportaClientePorEmailAvancadoCompletedEventHandler ak;
+        
+        private fWSImportaClientePorCPFCompletedEventHandler al;
+        
+        private fWSImportaClientePorCPFAvancadoCompletedEventHandler am;
+        
+        private fWSImportaClientePorCNPJCompletedEventHandler an;
+        
+        private fWSImportaClientePorCNPJAvancadoCompletedEventHandler ao;
+        
+        private fWSImportaClientePorPedidoAvancadoCompletedEventHandler ap;
+        
+        private fWSImportaPedidosCompletedEventHandler aq;
+        
+        private fWSImportaPedidoPorIdCompletedEventHandler ar;
+        
+        private fWSImportaItensPedidosCompletedEventHandler at;
+        
+        private fWSImportaItensPedidoPorIdCompletedEventHandler au;
+        
+        private fWSImportaParcelasPedidosCompletedEventHandler av;
+        
+        private fWSImportaParcelasPedidoPorIdCompletedEventHandler aw;
+        
+        private fWSAtualizaPrecoProdutoCompletedEventHandler ax;
+        
+        private fWSAtualizaProdutoDisponivelCompletedEventHandler ay;
+        
+        private fWSAtualizaEstoqueProdutoCompletedEventHandler az;
+        
+        private fWSAtualizaStatusPedidosCompletedEventHandler ba;
+        
+        private fWSChavesLojasCompletedEventHandler bb;
+        
+        private fWSAtualizaListaToDoCompletedEventHandler bc;
+        
+        private fWSConsultaStatusPedidoCompletedEventHandler bd;
+        
+        private fWSConcultaStatusPedidoCompletedEventHandler be;
+        
+        private fWSCadastraCompreJuntoCompletedEventHandler bf;
+        
+        private fWSCadastraCompreJuntoAvancadoCompletedEventHandler bg;
+        
+        private fWSRelacionaProdutoCompletedEventHandler bh;
+        
+        private fWSCadastraListaDesejosCompletedEventHandler bi;
+        
+        private fWSCadastraListaProdutosCompletedEventHandler bj;
+        
+        private fWSExcluiListaDesejosCompletedEventHandler bk;
+        
+        private fWSExcluirProdutoListaCompletedEventHandler bl;
+        
+        private fWSExportaPagamentosPedidoCompletedEventHandler bm;
+        
+        private fWSBuscavendaListasCompletedEventHandler bn;
+        
+        private fWSBuscaListasCompletedEventHandler bo;
+        
+        private fWSImportaListasDesejoCompletedEventHandler bp;
+        
+        private fWSDadosRecursosExtrasCompletedEventHandler bq;
+        
+        private fWSRelacionaClientePerfilCompletedEventHandler br;
+        
+        private fWSCadastraListaPrecoCompletedEventHandler bs;
+        
+        private fWSCadastraCamposGrupoImpostoCompletedEventHandler bt;
+        
+        private fWSCadastraGrupoImpostoCompletedEventHandler bu;
+        
+        private fWSRelacionaImpostoCompletedEventHandler bv;
+        
+        private fWSConvertePedidoComissaoCompletedEventHandler bw;
+        
+        private fWSImportaGradePorCodReferenciaCompletedEventHandler bx;
+        
+        private fWSImportaCategoriaPorDescricaoCompletedEventHandler bz;
+        
+        private fWSImportaNotaFiscalPedidoCompletedEventHandler ca;
+        
+        private fWSCadastraNotaFiscalPedidoCompletedEventHandler cb;
+        
         /// <remarks/>
         public TrayWebServicewsdl() {
             this.Url = global::lormero.Negocio.Properties.Settings.Default.lormero_negocio_ws_Tray1_TrayWebServicewsdl;
@@ -233,236 +354,5 @@ namespace lormero.Negocio.ws_Tray {
                 this.useDefaultCredentialsSetExplicitly = true;
             }
         }
-        
-        /// <remarks/>
-        public event fWSCadastraPerfilCompletedEventHandler fWSCadastraPerfilCompleted;
-        
-        /// <remarks/>
-        public event fWSCadastraCategoriaCompletedEventHandler fWSCadastraCategoriaCompleted;
-        
-        /// <remarks/>
-        public event fWSCadastraMarcaCompletedEventHandler fWSCadastraMarcaCompleted;
-        
-        /// <remarks/>
-        public event fWSCadastraProdutoCompletedEventHandler fWSCadastraProdutoCompleted;
-        
-        /// <remarks/>
-        public event fWSImportaProdutoPorIDCompletedEventHandler fWSImportaProdutoPorIDCompleted;
-        
-        /// <remarks/>
-        public event fWSImportaProdutoPorCodReferenciaCompletedEventHandler fWSImportaProdutoPorCodReferenciaCompleted;
-        
-        /// <remarks/>
-        public event fWSCadastraProdutoSimplesCompletedEventHandler fWSCadastraProdutoSimplesCompleted;
-        
-        /// <remarks/>
-        public event fWSCadastraCaracteristicaCompletedEventHandler fWSCadastraCaracteristicaCompleted;
-        
-        /// <remarks/>
-        public event fWSRelacionaCategPerfilCompletedEventHandler fWSRelacionaCategPerfilCompleted;
-        
-        /// <remarks/>
-        public event fWSRelacionaCaractPerfilCompletedEventHandler fWSRelacionaCaractPerfilCompleted;
-        
-        /// <remarks/>
-        public event fWSRelacionaCategProdutoCompletedEventHandler fWSRelacionaCategProdutoCompleted;
-        
-        /// <remarks/>
-        public event fWSCadastraDadosProdutoCompletedEventHandler fWSCadastraDadosProdutoCompleted;
-        
-        /// <remarks/>
-        public event fWSCadastraGradeProdutoCompletedEventHandler fWSCadastraGradeProdutoCompleted;
-        
-        /// <remarks/>
-        public event fWSCadastraVariaProdutosCompletedEventHandler fWSCadastraVariaProdutosCompleted;
-        
-        /// <remarks/>
-        public event fWSCadastraPromocaoCompletedEventHandler fWSCadastraPromocaoCompleted;
-        
-        /// <remarks/>
-        public event fWSRelacionaPromoProdutoCompletedEventHandler fWSRelacionaPromoProdutoCompleted;
-        
-        /// <remarks/>
-        public event fWSCadastraClienteCompletedEventHandler fWSCadastraClienteCompleted;
-        
-        /// <remarks/>
-        public event fWSConsultaEnderecosClienteCompletedEventHandler fWSConsultaEnderecosClienteCompleted;
-        
-        /// <remarks/>
-        public event fWSFormasPagamentosDisponiveisCompletedEventHandler fWSFormasPagamentosDisponiveisCompleted;
-        
-        /// <remarks/>
-        public event fWSExcluiEnderecoClienteCompletedEventHandler fWSExcluiEnderecoClienteCompleted;
-        
-        /// <remarks/>
-        public event fWSCadastraClienteAvancadoCompletedEventHandler fWSCadastraClienteAvancadoCompleted;
-        
-        /// <remarks/>
-        public event fWSCadastraContatosClienteCompletedEventHandler fWSCadastraContatosClienteCompleted;
-        
-        /// <remarks/>
-        public event fWSCadastraEnderecoClienteCompletedEventHandler fWSCadastraEnderecoClienteCompleted;
-        
-        /// <remarks/>
-        public event fWSRelacionaDescontoAcrescimoProdutoCompletedEventHandler fWSRelacionaDescontoAcrescimoProdutoCompleted;
-        
-        /// <remarks/>
-        public event fWSCadastraListaEnderecoCompletedEventHandler fWSCadastraListaEnderecoCompleted;
-        
-        /// <remarks/>
-        public event fWSCadastraEnderecoClienteAvancadoCompletedEventHandler fWSCadastraEnderecoClienteAvancadoCompleted;
-        
-        /// <remarks/>
-        public event fWSImportaClientesCompletedEventHandler fWSImportaClientesCompleted;
-        
-        /// <remarks/>
-        public event fWSImportaClientesAvancadoCompletedEventHandler fWSImportaClientesAvancadoCompleted;
-        
-        /// <remarks/>
-        public event fWSImportaClientesComPedidoCompletedEventHandler fWSImportaClientesComPedidoCompleted;
-        
-        /// <remarks/>
-        public event fWSImportaClientesComPedidoAvancadoCompletedEventHandler fWSImportaClientesComPedidoAvancadoCompleted;
-        
-        /// <remarks/>
-        public event fWSImportaClientesSemDadosPedidoCompletedEventHandler fWSImportaClientesSemDadosPedidoCompleted;
-        
-        /// <remarks/>
-        public event fWSImportaClientesSemDadosPedidoAvancadoCompletedEventHandler fWSImportaClientesSemDadosPedidoAvancadoCompleted;
-        
-        /// <remarks/>
-        public event fWSImportaClientePorIdCompletedEventHandler fWSImportaClientePorIdCompleted;
-        
-        /// <remarks/>
-        public event fWSImportaClientePorIdAvancadoCompletedEventHandler fWSImportaClientePorIdAvancadoCompleted;
-        
-        /// <remarks/>
-        public event fWSImportaClientePorEmailCompletedEventHandler fWSImportaClientePorEmailCompleted;
-        
-        /// <remarks/>
-        public event fWSImportaClientePorEmailAvancadoCompletedEventHandler fWSImportaClientePorEmailAvancadoCompleted;
-        
-        /// <remarks/>
-        public event fWSImportaClientePorCPFCompletedEventHandler fWSImportaClientePorCPFCompleted;
-        
-        /// <remarks/>
-        public event fWSImportaClientePorCPFAvancadoCompletedEventHandler fWSImportaClientePorCPFAvancadoCompleted;
-        
-        /// <remarks/>
-        public event fWSImportaClientePorCNPJCompletedEventHandler fWSImportaClientePorCNPJCompleted;
-        
-        /// <remarks/>
-        public event fWSImportaClientePorCNPJAvancadoCompletedEventHandler fWSImportaClientePorCNPJAvancadoCompleted;
-        
-        /// <remarks/>
-        public event fWSImportaClientePorPedidoAvancadoCompletedEventHandler fWSImportaClientePorPedidoAvancadoCompleted;
-        
-        /// <remarks/>
-        public event fWSImportaPedidosCompletedEventHandler fWSImportaPedidosCompleted;
-        
-        /// <remarks/>
-        public event fWSImportaPedidoPorIdCompletedEventHandler fWSImportaPedidoPorIdCompleted;
-        
-        /// <remarks/>
-        public event fWSImportaItensPedidosCompletedEventHandler fWSImportaItensPedidosCompleted;
-        
-        /// <remarks/>
-        public event fWSImportaItensPedidoPorIdCompletedEventHandler fWSImportaItensPedidoPorIdCompleted;
-        
-        /// <remarks/>
-        public event fWSImportaParcelasPedidosCompletedEventHandler fWSImportaParcelasPedidosCompleted;
-        
-        /// <remarks/>
-        public event fWSImportaParcelasPedidoPorIdCompletedEventHandler fWSImportaParcelasPedidoPorIdCompleted;
-        
-        /// <remarks/>
-        public event fWSAtualizaPrecoProdutoCompletedEventHandler fWSAtualizaPrecoProdutoCompleted;
-        
-        /// <remarks/>
-        public event fWSAtualizaProdutoDisponivelCompletedEventHandler fWSAtualizaProdutoDisponivelCompleted;
-        
-        /// <remarks/>
-        public event fWSAtualizaEstoqueProdutoCompletedEventHandler fWSAtualizaEstoqueProdutoCompleted;
-        
-        /// <remarks/>
-        public event fWSAtualizaStatusPedidosCompletedEventHandler fWSAtualizaStatusPedidosCompleted;
-        
-        /// <remarks/>
-        public event fWSChavesLojasCompletedEventHandler fWSChavesLojasCompleted;
-        
-        /// <remarks/>
-        public event fWSAtualizaListaToDoCompletedEventHandler fWSAtualizaListaToDoCompleted;
-        
-        /// <remarks/>
-        public event fWSConsultaStatusPedidoCompletedEventHandler fWSConsultaStatusPedidoCompleted;
-        
-        /// <remarks/>
-        public event fWSConcultaStatusPedidoCompletedEventHandler fWSConcultaStatusPedidoCompleted;
-        
-        /// <remarks/>
-        public event fWSCadastraCompreJuntoCompletedEventHandler fWSCadastraCompreJuntoCompleted;
-        
-        /// <remarks/>
-        public event fWSCadastraCompreJuntoAvancadoCompletedEventHandler fWSCadastraCompreJuntoAvancadoCompleted;
-        
-        /// <remarks/>
-        public event fWSRelacionaProdutoCompletedEventHandler fWSRelacionaProdutoCompleted;
-        
-        /// <remarks/>
-        public event fWSCadastraListaDesejosCompletedEventHandler fWSCadastraListaDesejosCompleted;
-        
-        /// <remarks/>
-        public event fWSCadastraListaProdutosCompletedEventHandler fWSCadastraListaProdutosCompleted;
-        
-        /// <remarks/>
-        public event fWSExcluiListaDesejosCompletedEventHandler fWSExcluiListaDesejosCompleted;
-        
-        /// <remarks/>
-        public event fWSExcluirProdutoListaCompletedEventHandler fWSExcluirProdutoListaCompleted;
-        
-        /// <remarks/>
-        public event fWSExportaPagamentosPedidoCompletedEventHandler fWSExportaPagamentosPedidoCompleted;
-        
-        /// <remarks/>
-        public event fWSBuscavendaListasCompletedEventHandler fWSBuscavendaListasCompleted;
-        
-        /// <remarks/>
-        public event fWSBuscaListasCompletedEventHandler fWSBuscaListasCompleted;
-        
-        /// <remarks/>
-        public event fWSImportaListasDesejoCompletedEventHandler fWSImportaListasDesejoCompleted;
-        
-        /// <remarks/>
-        public event fWSDadosRecursosExtrasCompletedEventHandler fWSDadosRecursosExtrasCompleted;
-        
-        /// <remarks/>
-        public event fWSRelacionaClientePerfilCompletedEventHandler fWSRelacionaClientePerfilCompleted;
-        
-        /// <remarks/>
-        public event fWSCadastraListaPrecoCompletedEventHandler fWSCadastraListaPrecoCompleted;
-        
-        /// <remarks/>
-        public event fWSCadastraCamposGrupoImpostoCompletedEventHandler fWSCadastraCamposGrupoImpostoCompleted;
-        
-        /// <remarks/>
-        public event fWSCadastraGrupoImpostoCompletedEventHandler fWSCadastraGrupoImpostoCompleted;
-        
-        /// <remarks/>
-        public event fWSRelacionaImpostoCompletedEventHandler fWSRelacionaImpostoCompleted;
-        
-        /// <remarks/>
-        public event fWSConvertePedidoComissaoCompletedEventHandler fWSConvertePedidoComissaoCompleted;
-        
-        /// <remarks/>
-        public event fWSImportaGradePorCodReferenciaCompletedEventHandler fWSImportaGradePorCodReferenciaCompleted;
-        
-        /// <remarks/>
-        public event fWSImportaCategoriaPorDescricaoCompletedEventHandler fWSImportaCategoriaPorDescricaoCompleted;
-        
-        /// <remarks/>
-        public event fWSImportaNotaFiscalPedidoCompletedEventHandler fWSImportaNotaFiscalPedidoCompleted;
-        
-        /// <remarks/>
-        public event fWSCadastraNotaFiscalPedidoCompletedEventHandler fWSCadastraNotaFiscalPedidoCompleted;
     }
 }
