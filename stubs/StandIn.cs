@@ -125,8 +125,9 @@ namespace StoreStandIn {
             var req = call.HasElements ? (Record)Read(call, refs) : new Record();
             Op op;
             if (!Operations.TryGetValue(call.Name.LocalName, out op)) throw new Exception("Unknown operation " + call.Name.LocalName);
-            string pid = Text(req, "pid_loja"), login = Text(req, "plogin"), senha = Text(req, "psenha");
-            if (!Table("loja").Any(l => Text(l, "loja") == pid && Text(l, "user") == login && Text(l, "senha") == senha))
+            // fWSChavesLojas sends no pid_loja/plogin/psenha, only the store's token.
+            string pid = Text(req, "pid_loja"), login = Text(req, "plogin"), senha = Text(req, "psenha"), token = Text(req, "token");
+            if (!Table("loja").Any(l => Text(l, "loja") == pid && Text(l, "user") == login && Text(l, "senha") == senha || token != "" && Text(l, "token") == token))
                 throw new Exception("Acesso negado: loja, login ou senha invalidos");
             foreach (var k in new[] { "pid_loja", "plogin", "psenha" }) req.Remove(k);
             var result = new Record();
