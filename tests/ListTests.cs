@@ -158,14 +158,17 @@ namespace lormero.Negocio.Tests {
 
         [Fact]
         public void RelacionaImpostoCarriesTheGroupsRelations() {
-            string grupo = "0", status = "";
+            string status = "";
             RelacionamentoImposto[] rel;
-            c.fWSCadastraGrupoImposto(Loja, Login, Senha, ref grupo, "Grupo", "18", ref status, new GrupoImposto[0]);
+            Func<string> group = () => {
+                string id = "0"; c.fWSCadastraGrupoImposto(Loja, Login, Senha, ref id, "Grupo", "18", ref status, new GrupoImposto[0]); return id; };
             Func<string, RelacionamentoImposto[]> ids = s => new[] { new RelacionamentoImposto { id = s } };
-            Assert.Equal("OK", c.fWSRelacionaImposto(Loja, Login, Senha, grupo, "1", ids("501"), out rel));
-            Assert.Equal("OK", c.fWSRelacionaImposto(Loja, Login, Senha, grupo, "1", ids("502"), out rel));
-            Assert.Equal(new[] { "501", "502" }, rel.Select(r => r.id));
-            Assert.Contains("nao encontrado", c.fWSRelacionaImposto(Loja, Login, Senha, "999999", "1", ids("503"), out rel));
+            string mine = group(), other = group();
+            Assert.Equal("OK", c.fWSRelacionaImposto(Loja, Login, Senha, mine, "1", ids("501"), out rel));
+            c.fWSRelacionaImposto(Loja, Login, Senha, other, "1", ids("502"), out rel);
+            Assert.Equal("OK", c.fWSRelacionaImposto(Loja, Login, Senha, mine, "1", ids("503"), out rel));
+            Assert.Equal(new[] { "501", "503" }, rel.Select(r => r.id));
+            Assert.Contains("nao encontrado", c.fWSRelacionaImposto(Loja, Login, Senha, "999999", "1", ids("504"), out rel));
         }
     }
 }
