@@ -31,10 +31,10 @@ namespace lormero.Negocio.Tests {
             return id;
         }
 
-        string Item(string list, string product, string id = "0") {
+        string Item(string list, string product) {
             string got;
             Assert.Equal("OK", c.fWSCadastraListaProdutos(Loja, Login, Senha, new[] { new DadosListaProdutos {
-                id = id, id_lista = list, id_produto = product, quantidade = "2" } }, out got));
+                id = "0", id_lista = list, id_produto = product, quantidade = "2" } }, out got));
             return got;
         }
 
