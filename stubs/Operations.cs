@@ -9,7 +9,7 @@
 //   from E | eq field=param | win date [time] | map E key | minus E key | flat list
 //   | join E field=field2 [a>b ..] | copy a>b
 // E may be @param (the entity named in the request); key "*" is that entity's own key.
-// Reply elements: name:type or name=field:type, type s, i, a struct name or name[].
+// Reply elements: name:type, type s, i, a struct name or name[].
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -143,18 +143,17 @@ namespace StoreStandIn {
             return r != null && r.TryGetValue(key, out v) && v is string ? (string)v : "";
         }
 
-        // An output "name:type" or "name=field:type"; type is s, i, a struct name, or name[].
+        // An output "name:type"; type is s, i, a struct name, or name[].
         static XElement Output(string spec, Record req, Record result, Rows rows) {
-            string name = spec.Substring(0, spec.IndexOf(':')), type = spec.Substring(spec.IndexOf(':') + 1), field = name;
-            if (name.Contains("=")) { field = name.Substring(name.IndexOf('=') + 1); name = name.Substring(0, name.IndexOf('=')); }
+            string name = spec.Substring(0, spec.IndexOf(':')), type = spec.Substring(spec.IndexOf(':') + 1);
             if (type.EndsWith("[]")) return ArrayElement(name, type.TrimEnd('[', ']'), rows ?? new Rows());
             if (type != "s" && type != "i") {
                 var first = rows == null ? null : rows.FirstOrDefault();
                 return first == null ? new XElement(name, new XAttribute(Xsi + "nil", "true")) : StructElement(name, type, first);
             }
             object v;
-            string value = result.TryGetValue(field, out v) ? (string)v
-                : rows != null && rows.Count > 0 ? Text(rows[0], field) : Text(req, field);
+            string value = result.TryGetValue(name, out v) ? (string)v
+                : rows != null && rows.Count > 0 ? Text(rows[0], name) : Text(req, name);
             return new XElement(name, new XAttribute(Xsi + "type", type == "i" ? "xsd:integer" : "xsd:string"), value);
         }
 
