@@ -218,7 +218,7 @@ namespace StoreStandIn {
                 }
             }
             if (rows != null && !result.ContainsKey("status"))
-                result["status"] = rows.Count > 0 ? "OK" : "Erro: nenhum registro encontrado";
+                result["status"] = rows.Count > 0 ? "OK" : "Erro: registro nao encontrado";
             return rows;
         }
 
