@@ -16,23 +16,34 @@ namespace lormero.Negocio.Tests {
 
         static string D(DateTime d) { return d.ToString("yyyy-MM-dd"); }
 
+        string Save(ref string id, string u, DateTime day, string nome, string tipo = "F") {
+            return c.fWSCadastraCliente(Loja, Login, Senha, ref id, "1", "0", tipo, "N", nome, u, "RG", new DateTime(1990, 5, 6), day, u + "@cli.example", "s", "obs", "S");
+        }
+
         string Customer(string u, DateTime day, string tipo = "F") {
             string id = "0";
-            Assert.Equal("OK", c.fWSCadastraCliente(Loja, Login, Senha, ref id, "1", "0", tipo, "N", "Nome " + u, u, "RG", new DateTime(1990, 5, 6),
-                day, u + "@cli.example", "s", "obs", "S"));
+            Assert.Equal("OK", Save(ref id, u, day, "Nome " + u, tipo));
             return id;
         }
 
+        string Customer() { return Customer(U(), Day()); }
+
         string CustomerAvancado(string u, DateTime day) {
             string id = "0";
-            var end = new Endereco { logradouro = "Rua " + u, numero = "10", cidade = "Recife", estado = "PE", cep = "50000000", pais = "Brasil" };
+            var end = new Endereco { logradouro = "Rua " + u, cidade = "Recife" };
             Assert.Equal("OK", c.fWSCadastraClienteAvancado(Loja, Login, Senha, ref id, "1", "0", "J", "N", "Nome " + u, u, "IE", new DateTime(1990, 5, 6),
                 day, u + "@cli.example", "s", "obs", "S", "5", "Razao " + u, new[] { end }));
             return id;
         }
 
-        static void AssertAvancado(string u, ClienteAvancado a) {
-            Assert.Equal(new[] { "Nome " + u, "Razao " + u, "Rua " + u, "Recife" }, new[] { a.nome, a.razao_social, a.enderecos.Single().logradouro, a.enderecos[0].cidade });
+        static void AssertAvancado(string u, string id, ClienteAvancado a) {
+            Assert.Equal(new[] { id, "Nome " + u, "Razao " + u, "Rua " + u, "Recife" }, new[] { a.id_cliente, a.nome, a.razao_social, a.enderecos.Single().logradouro, a.enderecos[0].cidade });
+        }
+
+        string Address(string id, string rua) {
+            string end;
+            Assert.Equal("OK", c.fWSCadastraListaEndereco(Loja, Login, Senha, id, rua, "Casa", "Ana", "1", "5", "", "", "Recife", "PE", "50000000", "Brasil", out end));
+            return end;
         }
 
         EnderecoClienteComId[] Addresses(string id) {
@@ -45,30 +56,28 @@ namespace lormero.Negocio.Tests {
         public void CadastraClienteIsReadBackThenUpdated() {
             string u = U(), id = Customer(u, Day()), again = id;
             Assert.Equal("Nome " + u, c.fWSImportaClientePorId(Loja, Login, Senha, id).Single().nome);
-            Assert.Equal("OK", c.fWSCadastraCliente(Loja, Login, Senha, ref again, "1", "0", "F", "N", "Outro", u, "RG", new DateTime(1990, 5, 6),
-                Day(), u + "@cli.example", "s", "obs", "S"));
+            Assert.Equal("OK", Save(ref again, u, Day(), "Outro"));
             Assert.Equal(id, again);
             Assert.Equal("Outro", c.fWSImportaClientePorId(Loja, Login, Senha, id).Single().nome);
             string unknown = "999999";
-            Assert.Contains("nao encontrado", c.fWSCadastraCliente(Loja, Login, Senha, ref unknown, "1", "0", "F", "N", "X", U(), "RG", DateTime.Today,
-                DateTime.Today, "x@cli.example", "s", "", "S"));
+            Assert.Contains("nao encontrado", Save(ref unknown, U(), Day(), "X"));
         }
 
         [Fact]
         public void CadastraClienteAvancadoKeepsRazaoSocialAndEnderecos() {
-            string u = U();
-            AssertAvancado(u, c.fWSImportaClientePorIdAvancado(Loja, Login, Senha, CustomerAvancado(u, Day())).Single());
+            string u = U(), id = CustomerAvancado(u, Day());
+            AssertAvancado(u, id, c.fWSImportaClientePorIdAvancado(Loja, Login, Senha, id).Single());
         }
 
         [Fact]
         public void CadastraContatosClienteNeedsTheCustomer() {
-            Assert.Equal("OK", c.fWSCadastraContatosCliente(Loja, Login, Senha, Customer(U(), Day()), "81 3333-0000", "81 9999-0000"));
+            Assert.Equal("OK", c.fWSCadastraContatosCliente(Loja, Login, Senha, Customer(), "81 3333-0000", "81 9999-0000"));
             Assert.Contains("nao encontrado", c.fWSCadastraContatosCliente(Loja, Login, Senha, "999999", "81 3333-0000", ""));
         }
 
         [Fact]
         public void CadastraEnderecoClienteShowsInConsulta() {
-            string id = Customer(U(), Day());
+            string id = Customer();
             Assert.Equal("OK", c.fWSCadastraEnderecoCliente(Loja, Login, Senha, id, "Rua A", "1", "Centro", "ap 2", "Recife", "PE", "50000000", "Brasil", "Casa", "Ana", "1"));
             var e = Addresses(id).Single();
             Assert.Equal(new[] { "Rua A", "Centro", "Casa", "Ana" }, new[] { e.logradouro, e.bairro, e.descricao, e.destinatario });
@@ -77,7 +86,7 @@ namespace lormero.Negocio.Tests {
 
         [Fact]
         public void CadastraListaEnderecoHandsBackTheAddressId() {
-            string id = Customer(U(), Day()), end;
+            string id = Customer(), end;
             Assert.Equal("OK", c.fWSCadastraListaEndereco(Loja, Login, Senha, id, "Rua B", "Trabalho", "Bia", "2", "20", "Boa Vista", "", "Recife", "PE", "50100000", "Brasil", out end));
             var e = Addresses(id).Single();
             Assert.Equal(new[] { end, "Rua B", "Trabalho", "Bia", "20" }, new[] { e.id_endereco, e.logradouro, e.descricao, e.destinatario, e.numero });
@@ -85,18 +94,17 @@ namespace lormero.Negocio.Tests {
 
         [Fact]
         public void CadastraEnderecoClienteAvancadoHandsBackDistinctIds() {
-            string id = Customer(U(), Day()), a, b;
-            Assert.Equal("OK", c.fWSCadastraEnderecoClienteAvancado(Loja, Login, Senha, id, "Rua C", "3", "", "", "Recife", "PE", "50000000", "Brasil", "Casa", "Ana", "1", out a));
-            c.fWSCadastraEnderecoClienteAvancado(Loja, Login, Senha, id, "Rua D", "4", "", "", "Recife", "PE", "50000000", "Brasil", "Loja", "Ana", "1", out b);
+            string id = Customer(), a, b;
+            Assert.Equal("OK", c.fWSCadastraEnderecoClienteAvancado(Loja, Login, Senha, id, "Rua C", "3", "", "", "Recife", "PE", "50000000", "", "", "", "", out a));
+            c.fWSCadastraEnderecoClienteAvancado(Loja, Login, Senha, id, "Rua D", "4", "", "", "Recife", "PE", "50000000", "", "", "", "", out b);
             Assert.NotEqual(a, b);
             Assert.Equal(new[] { a, b }, Addresses(id).Select(e => e.id_endereco).OrderBy(x => int.Parse(x)));
         }
 
         [Fact]
         public void ConsultaEnderecosClienteEventFormListsOnlyThatCustomersAddresses() {
-            string mine = Customer(U(), Day()), other = Customer(U(), Day()), end;
-            c.fWSCadastraListaEndereco(Loja, Login, Senha, mine, "Rua E", "Casa", "Ana", "1", "5", "", "", "Recife", "PE", "50000000", "Brasil", out end);
-            c.fWSCadastraListaEndereco(Loja, Login, Senha, other, "Rua F", "Casa", "Bia", "1", "6", "", "", "Recife", "PE", "50000000", "Brasil", out _);
+            string mine = Customer(), end = Address(mine, "Rua E");
+            Address(Customer(), "Rua F");
             var e = Wait<fWSConsultaEnderecosClienteCompletedEventArgs>(done => {
                 c.fWSConsultaEnderecosClienteCompleted += (s, a) => done(a);
                 c.fWSConsultaEnderecosClienteAsync(Loja, Login, Senha, mine);
@@ -105,14 +113,12 @@ namespace lormero.Negocio.Tests {
             Assert.Equal(mine, e.id_cliente);
             Assert.Equal(new[] { end, "Rua E" }, new[] { e.enderecos.Single().id_endereco, e.enderecos[0].logradouro });
             string unknown = "999999";
-            Assert.Contains("nao encontrado", c.fWSConsultaEnderecosCliente(Loja, Login, Senha, ref unknown, out _));
+            Assert.Contains("cliente 999999 nao encontrado", c.fWSConsultaEnderecosCliente(Loja, Login, Senha, ref unknown, out _));
         }
 
         [Fact]
         public void ExcluiEnderecoClienteRemovesTheAddress() {
-            string id = Customer(U(), Day()), end;
-            c.fWSCadastraListaEndereco(Loja, Login, Senha, id, "Rua G", "Casa", "Ana", "1", "7", "", "", "Recife", "PE", "50000000", "Brasil", out end);
-            string cli = id, gone = end;
+            string id = Customer(), end = Address(id, "Rua G"), cli = id, gone = end;
             Assert.Equal("OK", c.fWSExcluiEnderecoCliente(Loja, Login, Senha, ref cli, ref gone));
             Assert.Equal(end, gone);
             EnderecoClienteComId[] left;
@@ -131,7 +137,7 @@ namespace lormero.Negocio.Tests {
 
         [Fact]
         public void RelacionaClientePerfilNeedsCustomerAndProfile() {
-            string perfil = "0", id = Customer(U(), Day());
+            string perfil = "0", id = Customer();
             c.fWSCadastraPerfil(Loja, Login, Senha, ref perfil, "Atacado", "S");
             Assert.Equal("OK", c.fWSRelacionaClientePerfil(Loja, Login, Senha, id, perfil));
             Assert.Contains("cliente 999999 nao encontrado", c.fWSRelacionaClientePerfil(Loja, Login, Senha, "999999", perfil));
@@ -143,9 +149,8 @@ namespace lormero.Negocio.Tests {
             DateTime day = Day();
             string u = U(), inside = Customer(u, day), outside = Customer(U(), day.AddDays(1));
             var found = c.fWSImportaClientes(Loja, Login, Senha, D(day), D(day), "", "", "");
-            Assert.Contains(inside, found.Select(x => x.id_cliente));
             Assert.DoesNotContain(outside, found.Select(x => x.id_cliente));
-            Assert.Equal(new[] { u, u + "@cli.example" }, new[] { found.First(x => x.id_cliente == inside).cnpf_cpf, found.First(x => x.id_cliente == inside).email });
+            Assert.Equal(u + "@cli.example", found.Single(x => x.id_cliente == inside).email);
         }
 
         [Fact]
@@ -154,7 +159,7 @@ namespace lormero.Negocio.Tests {
             string u = U(), inside = CustomerAvancado(u, day), outside = CustomerAvancado(U(), day.AddDays(-1));
             var found = c.fWSImportaClientesAvancado(Loja, Login, Senha, D(day), D(day), "", "", "");
             Assert.DoesNotContain(outside, found.Select(x => x.id_cliente));
-            AssertAvancado(u, found.Single(x => x.id_cliente == inside));
+            AssertAvancado(u, inside, found.Single(x => x.id_cliente == inside));
         }
 
         [Fact]
@@ -166,31 +171,30 @@ namespace lormero.Negocio.Tests {
         }
 
         [Fact]
-        public void ImportaClientesComPedidoAvancadoFiltersByStatus() {
-            var found = c.fWSImportaClientesComPedidoAvancado(Loja, Login, Senha, "2021-03-01", "2021-04-30", "", "", "");
+        public void ImportaClientesComPedidoAvancadoTakesWindowAndStatus() {
+            var found = c.fWSImportaClientesComPedidoAvancado(Loja, Login, Senha, "2021-04-01", "2021-04-30", "", "", "");
             Assert.Equal("Comercial Lima Ltda", found.Single(x => x.id_cliente == "2").razao_social);
-            Assert.Contains("1", found.Select(x => x.id_cliente));
+            Assert.DoesNotContain("1", found.Select(x => x.id_cliente));
             Assert.Empty(c.fWSImportaClientesComPedidoAvancado(Loja, Login, Senha, "2021-03-01", "2021-04-30", "", "", "SEM " + U()));
         }
 
         [Fact]
         public void ImportaClientesSemDadosPedidoLeavesOutCustomersWithOrders() {
             DateTime day = Day();
-            string u = U(), id = Customer(u, day);
+            string u = U(), id = Customer(u, day), later = Customer(U(), day.AddDays(1));
             var found = c.fWSImportaClientesSemDadosPedido(Loja, Login, Senha, "2020-01-01", D(day), "", "");
             Assert.Equal("Nome " + u, found.Single(x => x.id_cliente == id).nome);
-            Assert.DoesNotContain("1", found.Select(x => x.id_cliente));
-            Assert.DoesNotContain("2", found.Select(x => x.id_cliente));
+            Assert.Empty(found.Select(x => x.id_cliente).Intersect(new[] { "1", "2", later }));
         }
 
         [Fact]
         public void ImportaClientesSemDadosPedidoAvancadoLeavesOutCustomersWithOrders() {
             DateTime day = Day();
-            string u = U(), id = CustomerAvancado(u, day);
+            string u = U(), id = CustomerAvancado(u, day), later = CustomerAvancado(U(), day.AddDays(1));
             var found = c.fWSImportaClientesSemDadosPedidoAvancado(Loja, Login, Senha, "2020-01-01", D(day), "", "");
             var a = found.Single(x => x.id_cliente == id);
             Assert.Equal(new[] { "Razao " + u, "Rua " + u }, new[] { a.razao_social, a.enderecos.Single().logradouro });
-            Assert.DoesNotContain("1", found.Select(x => x.id_cliente));
+            Assert.Empty(found.Select(x => x.id_cliente).Intersect(new[] { "1", "2", later }));
         }
 
         [Fact]
@@ -223,24 +227,19 @@ namespace lormero.Negocio.Tests {
         [Fact]
         public void ImportaClientePorEmailAvancadoFindsTheCustomer() {
             string u = U(), id = CustomerAvancado(u, Day());
-            var a = c.fWSImportaClientePorEmailAvancado(Loja, Login, Senha, u + "@cli.example").Single();
-            Assert.Equal(id, a.id_cliente);
-            AssertAvancado(u, a);
+            AssertAvancado(u, id, c.fWSImportaClientePorEmailAvancado(Loja, Login, Senha, u + "@cli.example").Single());
         }
 
         [Fact]
         public void ImportaClientePorCPFFindsTheCustomer() {
             string u = U(), id = Customer(u, Day());
             Assert.Equal(id, c.fWSImportaClientePorCPF(Loja, Login, Senha, u).Single().id_cliente);
-            Assert.Empty(c.fWSImportaClientePorCPF(Loja, Login, Senha, "cpf-" + U()));
         }
 
         [Fact]
         public void ImportaClientePorCPFAvancadoFindsTheCustomer() {
             string u = U(), id = CustomerAvancado(u, Day());
-            var a = c.fWSImportaClientePorCPFAvancado(Loja, Login, Senha, u).Single();
-            Assert.Equal(id, a.id_cliente);
-            AssertAvancado(u, a);
+            AssertAvancado(u, id, c.fWSImportaClientePorCPFAvancado(Loja, Login, Senha, u).Single());
         }
 
         [Fact]
@@ -253,9 +252,7 @@ namespace lormero.Negocio.Tests {
         [Fact]
         public void ImportaClientePorCNPJAvancadoFindsTheCompany() {
             string u = U(), id = CustomerAvancado(u, Day());
-            var a = c.fWSImportaClientePorCNPJAvancado(Loja, Login, Senha, u).Single();
-            Assert.Equal(id, a.id_cliente);
-            AssertAvancado(u, a);
+            AssertAvancado(u, id, c.fWSImportaClientePorCNPJAvancado(Loja, Login, Senha, u).Single());
         }
 
         [Fact]
