@@ -122,6 +122,7 @@ namespace StoreStandIn {
                     case "chk": {
                         string param = t[1].Split('=')[0], e = t[1].Split('=')[1], id = Text(req, param);
                         if (Find(e, Key(e), id) == null) { result["status"] = "Erro: " + e + " " + id + " nao encontrado"; return rows; }
+                        result["status"] = "OK";
                         break;
                     }
                     case "reg":

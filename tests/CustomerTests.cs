@@ -122,7 +122,7 @@ namespace lormero.Negocio.Tests {
             Assert.Equal("OK", c.fWSExcluiEnderecoCliente(Loja, Login, Senha, ref cli, ref gone));
             Assert.Equal(end, gone);
             EnderecoClienteComId[] left;
-            c.fWSConsultaEnderecosCliente(Loja, Login, Senha, ref id, out left);
+            Assert.Equal("OK", c.fWSConsultaEnderecosCliente(Loja, Login, Senha, ref id, out left));
             Assert.Empty(left);
             Assert.Contains("nao encontrado", c.fWSExcluiEnderecoCliente(Loja, Login, Senha, ref cli, ref gone));
         }
