@@ -1,9 +1,9 @@
 // STAND-IN, not the real thing: a small replacement for the store platform's SOAP server, which
 // can't be had here. It listens on 127.0.0.1 at the port given on its command line, reads each
 // SOAP 1.1 RPC/encoded request generically (the operation is the Body's first child), checks the
-// store's pid_loja/plogin/psenha, and keeps its records in memory, one table an entity. Every
-// operation is one row of the table in Operations.cs; what only the store creates (the store and
-// its keys, orders with their items, instalments and payments, payment methods) is loaded from
+// store's pid_loja/plogin/psenha, and keeps that store's records in memory, one table an entity.
+// Every operation is one row of the table in Operations.cs; what only the store creates (the store
+// and its keys, orders with their items, instalments and payments, payment methods) is loaded from
 // data.xml. Replies are RPC/encoded: <op>Response with the return element first, then each ref or
 // out value in signature order.
 using System;
@@ -33,6 +33,7 @@ namespace StoreStandIn {
         static readonly XNamespace Tns = "http://www.shop.example/webservice/v2/ws_servidor.php";
 
         readonly Dictionary<string, Rows> tables = new Dictionary<string, Rows>();
+        string store; // the store whose request is being handled (or whose data is being loaded)
         readonly HttpListener listener = new HttpListener();
         public readonly int Port;
 
@@ -47,10 +48,13 @@ namespace StoreStandIn {
 
         // Port 0 takes a free port.
         public StandInServer(int port, string dataFile) {
-            foreach (var e in XDocument.Load(dataFile).Root.Elements()) {
-                var r = new Record();
-                foreach (var a in e.Attributes()) r[a.Name.LocalName] = a.Value;
-                Table(e.Name.LocalName).Add(r);
+            foreach (var l in XDocument.Load(dataFile).Root.Elements()) {
+                store = (string)l.Attribute("loja");
+                foreach (var e in new[] { l }.Concat(l.Elements())) {
+                    var r = new Record();
+                    foreach (var a in e.Attributes()) r[a.Name.LocalName] = a.Value;
+                    Table(e.Name.LocalName).Add(r);
+                }
             }
             if (port == 0) {
                 var probe = new TcpListener(IPAddress.Loopback, 0);
@@ -66,8 +70,10 @@ namespace StoreStandIn {
 
         public void Dispose() { listener.Close(); }
 
+        // Each store has tables of its own; only the table of stores is shared.
         Rows Table(string entity) {
             Rows t;
+            if (entity != "loja") entity = store + "/" + entity;
             if (!tables.TryGetValue(entity, out t)) tables[entity] = t = new Rows();
             return t;
         }
@@ -85,11 +91,13 @@ namespace StoreStandIn {
                     reply = Envelope(new XElement(Soap + "Fault", new XElement("faultcode", "SOAP-ENV:Client"), new XElement("faultstring", e.Message), new XElement("detail")));
                 }
                 var bytes = Encoding.UTF8.GetBytes(reply);
-                ctx.Response.StatusCode = code;
-                ctx.Response.ContentType = "text/xml; charset=utf-8";
-                ctx.Response.ContentLength64 = bytes.Length;
-                ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                ctx.Response.Close();
+                try {
+                    ctx.Response.StatusCode = code;
+                    ctx.Response.ContentType = "text/xml; charset=utf-8";
+                    ctx.Response.ContentLength64 = bytes.Length;
+                    ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                    ctx.Response.Close();
+                } catch (Exception) { } // the caller has gone (timed out or closed): its reply goes nowhere
             }
         }
 
@@ -103,14 +111,15 @@ namespace StoreStandIn {
         }
 
         // Request reading: plain values are strings; an element with an arrayType is a list of
-        // records; any other element with children is a record. href="#id" points at a multiRef.
+        // records (an item with no fields is an empty one); any other element with children is a
+        // record. href="#id" points at a multiRef.
         static object Read(XElement e, Dictionary<string, XElement> refs) {
             var href = (string)e.Attribute("href");
             if (href != null) e = refs[href.Substring(1)];
             var arrayType = (string)e.Attribute(Enc + "arrayType");
             if (arrayType != null) {
                 string type = arrayType.Substring(arrayType.IndexOf(':') + 1);
-                return new Rows(e.Elements().Select(i => (Record)Read(i, refs)), type.Substring(0, type.IndexOf('[')));
+                return new Rows(e.Elements().Select(i => Read(i, refs) as Record ?? new Record()), type.Substring(0, type.IndexOf('[')));
             }
             if (!e.HasElements) return (string)e.Attribute(Xsi + "nil") == "true" ? null : e.Value;
             var r = new Record();
@@ -127,8 +136,9 @@ namespace StoreStandIn {
             if (!Operations.TryGetValue(call.Name.LocalName, out op)) throw new Exception("Unknown operation " + call.Name.LocalName);
             // fWSChavesLojas sends no pid_loja/plogin/psenha, only the store's token.
             string pid = Text(req, "pid_loja"), login = Text(req, "plogin"), senha = Text(req, "psenha"), token = Text(req, "token");
-            if (!Table("loja").Any(l => Text(l, "loja") == pid && Text(l, "user") == login && Text(l, "senha") == senha || token != "" && Text(l, "token") == token))
-                throw new Exception("Acesso negado: loja, login ou senha invalidos");
+            var loja = Table("loja").FirstOrDefault(l => Text(l, "loja") == pid && Text(l, "user") == login && Text(l, "senha") == senha || token != "" && Text(l, "token") == token);
+            if (loja == null) throw new Exception("Acesso negado: loja, login ou senha invalidos");
+            store = Text(loja, "loja");
             foreach (var k in new[] { "pid_loja", "plogin", "psenha" }) req.Remove(k);
             var result = new Record();
             Rows rows = Run(op, req, result);

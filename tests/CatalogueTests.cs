@@ -93,6 +93,8 @@ namespace lormero.Negocio.Tests {
                 new[] { new InformacaoSimples { Texto = "Louca" } }, "19.90", "0.4", "12", "2026-12-02", "S"));
             var p = c.fWSImportaProdutoPorID(Loja, Login, Senha, id);
             Assert.Equal(new[] { "Caneca", "19.90", "12", "Louca" }, new[] { p.descricao, p.preco, p.estoque, p.informacao });
+            Assert.Equal("OK", c.fWSCadastraProdutoSimples(Loja, Login, Senha, ref id, p.cod_referencia, "Caneca",
+                new[] { new InformacaoSimples() }, "19.90", "0.4", "12", "2026-12-02", "S"));
         }
 
         [Fact]

@@ -151,6 +151,7 @@ namespace lormero.Negocio.Tests {
             var found = c.fWSImportaClientes(Loja, Login, Senha, D(day), D(day), "", "", "");
             Assert.DoesNotContain(outside, found.Select(x => x.id_cliente));
             Assert.Equal(u + "@cli.example", found.Single(x => x.id_cliente == inside).email);
+            Assert.Empty(c.fWSImportaClientes("2", "outra", "outra-senha", D(day), D(day), "", "", "")); // another store's customers
         }
 
         [Fact]
