@@ -8,363 +8,363 @@ namespace lormero.Negocio.ws_Tray {
         public event fWSCadastraPerfilCompletedEventHandler fWSCadastraPerfilCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.a += value;
+                this.fWSCadastraPerfilCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.a -= value;
+                this.fWSCadastraPerfilCompletedEvent -= value;
             }
         }
         
         public event fWSCadastraCategoriaCompletedEventHandler fWSCadastraCategoriaCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.b += value;
+                this.fWSCadastraCategoriaCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.b -= value;
+                this.fWSCadastraCategoriaCompletedEvent -= value;
             }
         }
         
         public event fWSCadastraMarcaCompletedEventHandler fWSCadastraMarcaCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.c += value;
+                this.fWSCadastraMarcaCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.c -= value;
+                this.fWSCadastraMarcaCompletedEvent -= value;
             }
         }
         
         public event fWSCadastraProdutoCompletedEventHandler fWSCadastraProdutoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.d += value;
+                this.fWSCadastraProdutoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.d -= value;
+                this.fWSCadastraProdutoCompletedEvent -= value;
             }
         }
         
         public event fWSImportaProdutoPorIDCompletedEventHandler fWSImportaProdutoPorIDCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.f += value;
+                this.fWSImportaProdutoPorIDCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.f -= value;
+                this.fWSImportaProdutoPorIDCompletedEvent -= value;
             }
         }
         
         public event fWSImportaProdutoPorCodReferenciaCompletedEventHandler fWSImportaProdutoPorCodReferenciaCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.g += value;
+                this.fWSImportaProdutoPorCodReferenciaCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.g -= value;
+                this.fWSImportaProdutoPorCodReferenciaCompletedEvent -= value;
             }
         }
         
         public event fWSCadastraProdutoSimplesCompletedEventHandler fWSCadastraProdutoSimplesCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.h += value;
+                this.fWSCadastraProdutoSimplesCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.h -= value;
+                this.fWSCadastraProdutoSimplesCompletedEvent -= value;
             }
         }
         
         public event fWSCadastraCaracteristicaCompletedEventHandler fWSCadastraCaracteristicaCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.i += value;
+                this.fWSCadastraCaracteristicaCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.i -= value;
+                this.fWSCadastraCaracteristicaCompletedEvent -= value;
             }
         }
         
         public event fWSRelacionaCategPerfilCompletedEventHandler fWSRelacionaCategPerfilCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.j += value;
+                this.fWSRelacionaCategPerfilCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.j -= value;
+                this.fWSRelacionaCategPerfilCompletedEvent -= value;
             }
         }
         
         public event fWSRelacionaCaractPerfilCompletedEventHandler fWSRelacionaCaractPerfilCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.k += value;
+                this.fWSRelacionaCaractPerfilCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.k -= value;
+                this.fWSRelacionaCaractPerfilCompletedEvent -= value;
             }
         }
         
         public event fWSRelacionaCategProdutoCompletedEventHandler fWSRelacionaCategProdutoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.l += value;
+                this.fWSRelacionaCategProdutoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.l -= value;
+                this.fWSRelacionaCategProdutoCompletedEvent -= value;
             }
         }
         
         public event fWSCadastraDadosProdutoCompletedEventHandler fWSCadastraDadosProdutoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.m += value;
+                this.fWSCadastraDadosProdutoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.m -= value;
+                this.fWSCadastraDadosProdutoCompletedEvent -= value;
             }
         }
         
         public event fWSCadastraGradeProdutoCompletedEventHandler fWSCadastraGradeProdutoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.n += value;
+                this.fWSCadastraGradeProdutoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.n -= value;
+                this.fWSCadastraGradeProdutoCompletedEvent -= value;
             }
         }
         
         public event fWSCadastraVariaProdutosCompletedEventHandler fWSCadastraVariaProdutosCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.o += value;
+                this.fWSCadastraVariaProdutosCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.o -= value;
+                this.fWSCadastraVariaProdutosCompletedEvent -= value;
             }
         }
         
         public event fWSCadastraPromocaoCompletedEventHandler fWSCadastraPromocaoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.p += value;
+                this.fWSCadastraPromocaoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.p -= value;
+                this.fWSCadastraPromocaoCompletedEvent -= value;
             }
         }
         
         public event fWSRelacionaPromoProdutoCompletedEventHandler fWSRelacionaPromoProdutoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.q += value;
+                this.fWSRelacionaPromoProdutoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.q -= value;
+                this.fWSRelacionaPromoProdutoCompletedEvent -= value;
             }
         }
         
         public event fWSCadastraClienteCompletedEventHandler fWSCadastraClienteCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.r += value;
+                this.fWSCadastraClienteCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.r -= value;
+                this.fWSCadastraClienteCompletedEvent -= value;
             }
         }
         
         public event fWSConsultaEnderecosClienteCompletedEventHandler fWSConsultaEnderecosClienteCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.s += value;
+                this.fWSConsultaEnderecosClienteCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.s -= value;
+                this.fWSConsultaEnderecosClienteCompletedEvent -= value;
             }
         }
         
         public event fWSFormasPagamentosDisponiveisCompletedEventHandler fWSFormasPagamentosDisponiveisCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.t += value;
+                this.fWSFormasPagamentosDisponiveisCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.t -= value;
+                this.fWSFormasPagamentosDisponiveisCompletedEvent -= value;
             }
         }
         
         public event fWSExcluiEnderecoClienteCompletedEventHandler fWSExcluiEnderecoClienteCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.u += value;
+                this.fWSExcluiEnderecoClienteCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.u -= value;
+                this.fWSExcluiEnderecoClienteCompletedEvent -= value;
             }
         }
         
         public event fWSCadastraClienteAvancadoCompletedEventHandler fWSCadastraClienteAvancadoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.v += value;
+                this.fWSCadastraClienteAvancadoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.v -= value;
+                this.fWSCadastraClienteAvancadoCompletedEvent -= value;
             }
         }
         
         public event fWSCadastraContatosClienteCompletedEventHandler fWSCadastraContatosClienteCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.w += value;
+                this.fWSCadastraContatosClienteCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.w -= value;
+                this.fWSCadastraContatosClienteCompletedEvent -= value;
             }
         }
         
         public event fWSCadastraEnderecoClienteCompletedEventHandler fWSCadastraEnderecoClienteCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.x += value;
+                this.fWSCadastraEnderecoClienteCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.x -= value;
+                this.fWSCadastraEnderecoClienteCompletedEvent -= value;
             }
         }
         
         public event fWSRelacionaDescontoAcrescimoProdutoCompletedEventHandler fWSRelacionaDescontoAcrescimoProdutoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.y += value;
+                this.fWSRelacionaDescontoAcrescimoProdutoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.y -= value;
+                this.fWSRelacionaDescontoAcrescimoProdutoCompletedEvent -= value;
             }
         }
         
         public event fWSCadastraListaEnderecoCompletedEventHandler fWSCadastraListaEnderecoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.z += value;
+                this.fWSCadastraListaEnderecoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.z -= value;
+                this.fWSCadastraListaEnderecoCompletedEvent -= value;
             }
         }
         
         public event fWSCadastraEnderecoClienteAvancadoCompletedEventHandler fWSCadastraEnderecoClienteAvancadoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.aa += value;
+                this.fWSCadastraEnderecoClienteAvancadoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.aa -= value;
+                this.fWSCadastraEnderecoClienteAvancadoCompletedEvent -= value;
             }
         }
         
         public event fWSImportaClientesCompletedEventHandler fWSImportaClientesCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.ab += value;
+                this.fWSImportaClientesCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.ab -= value;
+                this.fWSImportaClientesCompletedEvent -= value;
             }
         }
         
         public event fWSImportaClientesAvancadoCompletedEventHandler fWSImportaClientesAvancadoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.ac += value;
+                this.fWSImportaClientesAvancadoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.ac -= value;
+                this.fWSImportaClientesAvancadoCompletedEvent -= value;
             }
         }
         
         public event fWSImportaClientesComPedidoCompletedEventHandler fWSImportaClientesComPedidoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.ad += value;
+                this.fWSImportaClientesComPedidoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.ad -= value;
+                this.fWSImportaClientesComPedidoCompletedEvent -= value;
             }
         }
         
         public event fWSImportaClientesComPedidoAvancadoCompletedEventHandler fWSImportaClientesComPedidoAvancadoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.ae += value;
+                this.fWSImportaClientesComPedidoAvancadoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.ae -= value;
+                this.fWSImportaClientesComPedidoAvancadoCompletedEvent -= value;
             }
         }
         
         public event fWSImportaClientesSemDadosPedidoCompletedEventHandler fWSImportaClientesSemDadosPedidoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.af += value;
+                this.fWSImportaClientesSemDadosPedidoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.af -= value;
+                this.fWSImportaClientesSemDadosPedidoCompletedEvent -= value;
             }
         }
         
         public event fWSImportaClientesSemDadosPedidoAvancadoCompletedEventHandler fWSImportaClientesSemDadosPedidoAvancadoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.ag += value;
+                this.fWSImportaClientesSemDadosPedidoAvancadoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.ag -= value;
+                this.fWSImportaClientesSemDadosPedidoAvancadoCompletedEvent -= value;
             }
         }
         
         public event fWSImportaClientePorIdCompletedEventHandler fWSImportaClientePorIdCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.ah += value;
+                this.fWSImportaClientePorIdCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.ah -= value;
+                this.fWSImportaClientePorIdCompletedEvent -= value;
             }
         }
         
@@ -376,13 +376,13 @@ namespace lormero.Negocio.ws_Tray {
             add {
                 // Subscribing combines the handler into a multicast delegate. The same handler
                 // added twice will be invoked twice.
-                this.ai += value;
+                this.fWSImportaClientePorIdAvancadoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
                 // Removing takes off the last matching occurrence only. Removing a handler that
                 // was never added leaves the list unchanged.
-                this.ai -= value;
+                this.fWSImportaClientePorIdAvancadoCompletedEvent -= value;
             }
         }
         
@@ -392,77 +392,77 @@ namespace lormero.Negocio.ws_Tray {
         public event fWSImportaClientePorEmailCompletedEventHandler fWSImportaClientePorEmailCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.aj += value;
+                this.fWSImportaClientePorEmailCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.aj -= value;
+                this.fWSImportaClientePorEmailCompletedEvent -= value;
             }
         }
         
         public event fWSImportaClientePorEmailAvancadoCompletedEventHandler fWSImportaClientePorEmailAvancadoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.ak += value;
+                this.fWSImportaClientePorEmailAvancadoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.ak -= value;
+                this.fWSImportaClientePorEmailAvancadoCompletedEvent -= value;
             }
         }
         
         public event fWSImportaClientePorCPFCompletedEventHandler fWSImportaClientePorCPFCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.al += value;
+                this.fWSImportaClientePorCPFCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.al -= value;
+                this.fWSImportaClientePorCPFCompletedEvent -= value;
             }
         }
         
         public event fWSImportaClientePorCPFAvancadoCompletedEventHandler fWSImportaClientePorCPFAvancadoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.am += value;
+                this.fWSImportaClientePorCPFAvancadoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.am -= value;
+                this.fWSImportaClientePorCPFAvancadoCompletedEvent -= value;
             }
         }
         
         public event fWSImportaClientePorCNPJCompletedEventHandler fWSImportaClientePorCNPJCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.an += value;
+                this.fWSImportaClientePorCNPJCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.an -= value;
+                this.fWSImportaClientePorCNPJCompletedEvent -= value;
             }
         }
         
         public event fWSImportaClientePorCNPJAvancadoCompletedEventHandler fWSImportaClientePorCNPJAvancadoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.ao += value;
+                this.fWSImportaClientePorCNPJAvancadoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.ao -= value;
+                this.fWSImportaClientePorCNPJAvancadoCompletedEvent -= value;
             }
         }
         
         public event fWSImportaClientePorPedidoAvancadoCompletedEventHandler fWSImportaClientePorPedidoAvancadoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.ap += value;
+                this.fWSImportaClientePorPedidoAvancadoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.ap -= value;
+                this.fWSImportaClientePorPedidoAvancadoCompletedEvent -= value;
             }
         }
         
@@ -473,143 +473,143 @@ namespace lormero.Negocio.ws_Tray {
         public event fWSImportaPedidosCompletedEventHandler fWSImportaPedidosCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.aq += value;
+                this.fWSImportaPedidosCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.aq -= value;
+                this.fWSImportaPedidosCompletedEvent -= value;
             }
         }
         
         public event fWSImportaPedidoPorIdCompletedEventHandler fWSImportaPedidoPorIdCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.ar += value;
+                this.fWSImportaPedidoPorIdCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.ar -= value;
+                this.fWSImportaPedidoPorIdCompletedEvent -= value;
             }
         }
         
         public event fWSImportaItensPedidosCompletedEventHandler fWSImportaItensPedidosCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.at += value;
+                this.fWSImportaItensPedidosCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.at -= value;
+                this.fWSImportaItensPedidosCompletedEvent -= value;
             }
         }
         
         public event fWSImportaItensPedidoPorIdCompletedEventHandler fWSImportaItensPedidoPorIdCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.au += value;
+                this.fWSImportaItensPedidoPorIdCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.au -= value;
+                this.fWSImportaItensPedidoPorIdCompletedEvent -= value;
             }
         }
         
         public event fWSImportaParcelasPedidosCompletedEventHandler fWSImportaParcelasPedidosCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.av += value;
+                this.fWSImportaParcelasPedidosCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.av -= value;
+                this.fWSImportaParcelasPedidosCompletedEvent -= value;
             }
         }
         
         public event fWSImportaParcelasPedidoPorIdCompletedEventHandler fWSImportaParcelasPedidoPorIdCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.aw += value;
+                this.fWSImportaParcelasPedidoPorIdCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.aw -= value;
+                this.fWSImportaParcelasPedidoPorIdCompletedEvent -= value;
             }
         }
         
         public event fWSAtualizaPrecoProdutoCompletedEventHandler fWSAtualizaPrecoProdutoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.ax += value;
+                this.fWSAtualizaPrecoProdutoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.ax -= value;
+                this.fWSAtualizaPrecoProdutoCompletedEvent -= value;
             }
         }
         
         public event fWSAtualizaProdutoDisponivelCompletedEventHandler fWSAtualizaProdutoDisponivelCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.ay += value;
+                this.fWSAtualizaProdutoDisponivelCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.ay -= value;
+                this.fWSAtualizaProdutoDisponivelCompletedEvent -= value;
             }
         }
         
         public event fWSAtualizaEstoqueProdutoCompletedEventHandler fWSAtualizaEstoqueProdutoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.az += value;
+                this.fWSAtualizaEstoqueProdutoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.az -= value;
+                this.fWSAtualizaEstoqueProdutoCompletedEvent -= value;
             }
         }
         
         public event fWSAtualizaStatusPedidosCompletedEventHandler fWSAtualizaStatusPedidosCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.ba += value;
+                this.fWSAtualizaStatusPedidosCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.ba -= value;
+                this.fWSAtualizaStatusPedidosCompletedEvent -= value;
             }
         }
         
         public event fWSChavesLojasCompletedEventHandler fWSChavesLojasCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.bb += value;
+                this.fWSChavesLojasCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.bb -= value;
+                this.fWSChavesLojasCompletedEvent -= value;
             }
         }
         
         public event fWSAtualizaListaToDoCompletedEventHandler fWSAtualizaListaToDoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.bc += value;
+                this.fWSAtualizaListaToDoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.bc -= value;
+                this.fWSAtualizaListaToDoCompletedEvent -= value;
             }
         }
         
         public event fWSConsultaStatusPedidoCompletedEventHandler fWSConsultaStatusPedidoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.bd += value;
+                this.fWSConsultaStatusPedidoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.bd -= value;
+                this.fWSConsultaStatusPedidoCompletedEvent -= value;
             }
         }
         
@@ -621,11 +621,11 @@ namespace lormero.Negocio.ws_Tray {
         public event fWSConcultaStatusPedidoCompletedEventHandler fWSConcultaStatusPedidoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.be += value;
+                this.fWSConcultaStatusPedidoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.be -= value;
+                this.fWSConcultaStatusPedidoCompletedEvent -= value;
             }
         }
         
@@ -636,154 +636,154 @@ namespace lormero.Negocio.ws_Tray {
         public event fWSCadastraCompreJuntoCompletedEventHandler fWSCadastraCompreJuntoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.bf += value;
+                this.fWSCadastraCompreJuntoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.bf -= value;
+                this.fWSCadastraCompreJuntoCompletedEvent -= value;
             }
         }
         
         public event fWSCadastraCompreJuntoAvancadoCompletedEventHandler fWSCadastraCompreJuntoAvancadoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.bg += value;
+                this.fWSCadastraCompreJuntoAvancadoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.bg -= value;
+                this.fWSCadastraCompreJuntoAvancadoCompletedEvent -= value;
             }
         }
         
         public event fWSRelacionaProdutoCompletedEventHandler fWSRelacionaProdutoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.bh += value;
+                this.fWSRelacionaProdutoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.bh -= value;
+                this.fWSRelacionaProdutoCompletedEvent -= value;
             }
         }
         
         public event fWSCadastraListaDesejosCompletedEventHandler fWSCadastraListaDesejosCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.bi += value;
+                this.fWSCadastraListaDesejosCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.bi -= value;
+                this.fWSCadastraListaDesejosCompletedEvent -= value;
             }
         }
         
         public event fWSCadastraListaProdutosCompletedEventHandler fWSCadastraListaProdutosCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.bj += value;
+                this.fWSCadastraListaProdutosCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.bj -= value;
+                this.fWSCadastraListaProdutosCompletedEvent -= value;
             }
         }
         
         public event fWSExcluiListaDesejosCompletedEventHandler fWSExcluiListaDesejosCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.bk += value;
+                this.fWSExcluiListaDesejosCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.bk -= value;
+                this.fWSExcluiListaDesejosCompletedEvent -= value;
             }
         }
         
         public event fWSExcluirProdutoListaCompletedEventHandler fWSExcluirProdutoListaCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.bl += value;
+                this.fWSExcluirProdutoListaCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.bl -= value;
+                this.fWSExcluirProdutoListaCompletedEvent -= value;
             }
         }
         
         public event fWSExportaPagamentosPedidoCompletedEventHandler fWSExportaPagamentosPedidoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.bm += value;
+                this.fWSExportaPagamentosPedidoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.bm -= value;
+                this.fWSExportaPagamentosPedidoCompletedEvent -= value;
             }
         }
         
         public event fWSBuscavendaListasCompletedEventHandler fWSBuscavendaListasCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.bn += value;
+                this.fWSBuscavendaListasCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.bn -= value;
+                this.fWSBuscavendaListasCompletedEvent -= value;
             }
         }
         
         public event fWSBuscaListasCompletedEventHandler fWSBuscaListasCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.bo += value;
+                this.fWSBuscaListasCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.bo -= value;
+                this.fWSBuscaListasCompletedEvent -= value;
             }
         }
         
         public event fWSImportaListasDesejoCompletedEventHandler fWSImportaListasDesejoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.bp += value;
+                this.fWSImportaListasDesejoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.bp -= value;
+                this.fWSImportaListasDesejoCompletedEvent -= value;
             }
         }
         
         public event fWSDadosRecursosExtrasCompletedEventHandler fWSDadosRecursosExtrasCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.bq += value;
+                this.fWSDadosRecursosExtrasCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.bq -= value;
+                this.fWSDadosRecursosExtrasCompletedEvent -= value;
             }
         }
         
         public event fWSRelacionaClientePerfilCompletedEventHandler fWSRelacionaClientePerfilCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.br += value;
+                this.fWSRelacionaClientePerfilCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.br -= value;
+                this.fWSRelacionaClientePerfilCompletedEvent -= value;
             }
         }
         
         public event fWSCadastraListaPrecoCompletedEventHandler fWSCadastraListaPrecoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.bs += value;
+                this.fWSCadastraListaPrecoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.bs -= value;
+                this.fWSCadastraListaPrecoCompletedEvent -= value;
             }
         }
         
@@ -794,88 +794,88 @@ namespace lormero.Negocio.ws_Tray {
         public event fWSCadastraCamposGrupoImpostoCompletedEventHandler fWSCadastraCamposGrupoImpostoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.bt += value;
+                this.fWSCadastraCamposGrupoImpostoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.bt -= value;
+                this.fWSCadastraCamposGrupoImpostoCompletedEvent -= value;
             }
         }
         
         public event fWSCadastraGrupoImpostoCompletedEventHandler fWSCadastraGrupoImpostoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.bu += value;
+                this.fWSCadastraGrupoImpostoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.bu -= value;
+                this.fWSCadastraGrupoImpostoCompletedEvent -= value;
             }
         }
         
         public event fWSRelacionaImpostoCompletedEventHandler fWSRelacionaImpostoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.bv += value;
+                this.fWSRelacionaImpostoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.bv -= value;
+                this.fWSRelacionaImpostoCompletedEvent -= value;
             }
         }
         
         public event fWSConvertePedidoComissaoCompletedEventHandler fWSConvertePedidoComissaoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.bw += value;
+                this.fWSConvertePedidoComissaoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.bw -= value;
+                this.fWSConvertePedidoComissaoCompletedEvent -= value;
             }
         }
         
         public event fWSImportaGradePorCodReferenciaCompletedEventHandler fWSImportaGradePorCodReferenciaCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.bx += value;
+                this.fWSImportaGradePorCodReferenciaCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.bx -= value;
+                this.fWSImportaGradePorCodReferenciaCompletedEvent -= value;
             }
         }
         
         public event fWSImportaCategoriaPorDescricaoCompletedEventHandler fWSImportaCategoriaPorDescricaoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.bz += value;
+                this.fWSImportaCategoriaPorDescricaoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.bz -= value;
+                this.fWSImportaCategoriaPorDescricaoCompletedEvent -= value;
             }
         }
         
         public event fWSImportaNotaFiscalPedidoCompletedEventHandler fWSImportaNotaFiscalPedidoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.ca += value;
+                this.fWSImportaNotaFiscalPedidoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.ca -= value;
+                this.fWSImportaNotaFiscalPedidoCompletedEvent -= value;
             }
         }
         
         public event fWSCadastraNotaFiscalPedidoCompletedEventHandler fWSCadastraNotaFiscalPedidoCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.cb += value;
+                this.fWSCadastraNotaFiscalPedidoCompletedEvent += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.cb -= value;
+                this.fWSCadastraNotaFiscalPedidoCompletedEvent -= value;
             }
         }
         
@@ -941,11 +941,11 @@ namespace lormero.Negocio.ws_Tray {
         private void OnfWSCadastraPerfilOperationCompleted(object arg) {
             // With no handler attached, the results are dropped, and so is any error or
             // cancellation. Nothing is raised to the caller.
-            if ((this.a != null)) {
+            if ((this.fWSCadastraPerfilCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. The status
                 // and id are only read from Results once the handler accesses them.
-                this.a(this, new fWSCadastraPerfilCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSCadastraPerfilCompletedEvent(this, new fWSCadastraPerfilCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -1006,9 +1006,9 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSCadastraCategoriaOperationCompleted(object arg) {
             // Without a subscriber, the outcome of the call, including any error, is discarded.
-            if ((this.b != null)) {
+            if ((this.fWSCadastraCategoriaCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.b(this, new fWSCadastraCategoriaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSCadastraCategoriaCompletedEvent(this, new fWSCadastraCategoriaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -1063,9 +1063,9 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSCadastraMarcaOperationCompleted(object arg) {
             // With no handler subscribed, the result and any error are lost without notice.
-            if ((this.c != null)) {
+            if ((this.fWSCadastraMarcaCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.c(this, new fWSCadastraMarcaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSCadastraMarcaCompletedEvent(this, new fWSCadastraMarcaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -102,12 +102,12 @@ namespace lormero.Negocio.ws_Tray {
         private void OnfWSCadastraProdutoOperationCompleted(object arg) {
             // When the checked member is null, the completion is dropped, including any error or
             // cancellation it carries. A failed asynchronous call then goes unnoticed.
-            if ((this.d != null)) {
+            if ((this.fWSCadastraProdutoCompletedEvent != null)) {
                 // The argument is always the InvokeCompletedEventArgs that InvokeAsync posts back.
                 // Its Results array keeps the same positions as in the blocking call, with the
                 // status at 0.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.d(this, new fWSCadastraProdutoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSCadastraProdutoCompletedEvent(this, new fWSCadastraProdutoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -151,9 +151,9 @@ namespace lormero.Negocio.ws_Tray {
         
         private void OnfWSImportaProdutoPorIDOperationCompleted(object arg) {
             // As with the other handlers, nothing is delivered when the checked member is null.
-            if ((this.f != null)) {
+            if ((this.fWSImportaProdutoPorIDCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.f(this, new fWSImportaProdutoPorIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSImportaProdutoPorIDCompletedEvent(this, new fWSImportaProdutoPorIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -224,9 +224,9 @@ namespace lormero.Negocio.ws_Tray {
         /// blocking call.
         /// </summary>
         private void OnfWSImportaProdutoPorCodReferenciaOperationCompleted(object arg) {
-            if ((this.g != null)) {
+            if ((this.fWSImportaProdutoPorCodReferenciaCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.g(this, new fWSImportaProdutoPorCodReferenciaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSImportaProdutoPorCodReferenciaCompletedEvent(this, new fWSImportaProdutoPorCodReferenciaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -287,9 +287,9 @@ namespace lormero.Negocio.ws_Tray {
         /// The completion carries the status at index 0 and the returned id_produto at index 1.
         /// </summary>
         private void OnfWSCadastraProdutoSimplesOperationCompleted(object arg) {
-            if ((this.h != null)) {
+            if ((this.fWSCadastraProdutoSimplesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.h(this, new fWSCadastraProdutoSimplesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSCadastraProdutoSimplesCompletedEvent(this, new fWSCadastraProdutoSimplesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -339,9 +339,9 @@ namespace lormero.Negocio.ws_Tray {
         /// The completion carries the status at index 0 and id_caracteristica at index 1.
         /// </summary>
         private void OnfWSCadastraCaracteristicaOperationCompleted(object arg) {
-            if ((this.i != null)) {
+            if ((this.fWSCadastraCaracteristicaCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.i(this, new fWSCadastraCaracteristicaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSCadastraCaracteristicaCompletedEvent(this, new fWSCadastraCaracteristicaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -385,9 +385,9 @@ namespace lormero.Negocio.ws_Tray {
         /// The completion carries the status at index 0 and chaves at index 1.
         /// </summary>
         private void OnfWSRelacionaCategPerfilOperationCompleted(object arg) {
-            if ((this.j != null)) {
+            if ((this.fWSRelacionaCategPerfilCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.j(this, new fWSRelacionaCategPerfilCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSRelacionaCategPerfilCompletedEvent(this, new fWSRelacionaCategPerfilCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -428,9 +428,9 @@ namespace lormero.Negocio.ws_Tray {
         /// The completion carries the status at index 0 and chaves at index 1.
         /// </summary>
         private void OnfWSRelacionaCaractPerfilOperationCompleted(object arg) {
-            if ((this.k != null)) {
+            if ((this.fWSRelacionaCaractPerfilCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.k(this, new fWSRelacionaCaractPerfilCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSRelacionaCaractPerfilCompletedEvent(this, new fWSRelacionaCaractPerfilCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -477,9 +477,9 @@ namespace lormero.Negocio.ws_Tray {
         /// The completion carries the status at index 0 and chaves at index 1.
         /// </summary>
         private void OnfWSRelacionaCategProdutoOperationCompleted(object arg) {
-            if ((this.l != null)) {
+            if ((this.fWSRelacionaCategProdutoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.l(this, new fWSRelacionaCategProdutoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSRelacionaCategProdutoCompletedEvent(this, new fWSRelacionaCategProdutoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -526,9 +526,9 @@ namespace lormero.Negocio.ws_Tray {
         /// The completion carries the status at index 0 and chaves at index 1.
         /// </summary>
         private void OnfWSCadastraDadosProdutoOperationCompleted(object arg) {
-            if ((this.m != null)) {
+            if ((this.fWSCadastraDadosProdutoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.m(this, new fWSCadastraDadosProdutoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSCadastraDadosProdutoCompletedEvent(this, new fWSCadastraDadosProdutoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -56,12 +56,12 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSCadastraGradeProdutoOperationCompleted(object arg) {
             // When n is null the outcome is dropped here, including any error the call produced.
-            if ((this.n != null)) {
+            if ((this.fWSCadastraGradeProdutoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied across unchanged, so a failed
                 // call shows up only through the Error value of the new args and not as an
                 // exception at this point.
-                this.n(this, new fWSCadastraGradeProdutoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSCadastraGradeProdutoCompletedEvent(this, new fWSCadastraGradeProdutoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -122,9 +122,9 @@ namespace lormero.Negocio.ws_Tray {
         /// and passes it to o; no work is done when o is null.
         /// </summary>
         private void OnfWSCadastraVariaProdutosOperationCompleted(object arg) {
-            if ((this.o != null)) {
+            if ((this.fWSCadastraVariaProdutosCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.o(this, new fWSCadastraVariaProdutosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSCadastraVariaProdutosCompletedEvent(this, new fWSCadastraVariaProdutosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -186,9 +186,9 @@ namespace lormero.Negocio.ws_Tray {
         /// null.
         /// </summary>
         private void OnfWSCadastraPromocaoOperationCompleted(object arg) {
-            if ((this.p != null)) {
+            if ((this.fWSCadastraPromocaoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.p(this, new fWSCadastraPromocaoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSCadastraPromocaoCompletedEvent(this, new fWSCadastraPromocaoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -240,9 +240,9 @@ namespace lormero.Negocio.ws_Tray {
         /// Delivers to q, skipped when q is null.
         /// </summary>
         private void OnfWSRelacionaPromoProdutoOperationCompleted(object arg) {
-            if ((this.q != null)) {
+            if ((this.fWSRelacionaPromoProdutoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.q(this, new fWSRelacionaPromoProdutoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSRelacionaPromoProdutoCompletedEvent(this, new fWSRelacionaPromoProdutoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -320,9 +320,9 @@ namespace lormero.Negocio.ws_Tray {
         /// Delivers to r, skipped when r is null.
         /// </summary>
         private void OnfWSCadastraClienteOperationCompleted(object arg) {
-            if ((this.r != null)) {
+            if ((this.fWSCadastraClienteCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.r(this, new fWSCadastraClienteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSCadastraClienteCompletedEvent(this, new fWSCadastraClienteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -374,9 +374,9 @@ namespace lormero.Negocio.ws_Tray {
         /// Delivers to s, skipped when s is null.
         /// </summary>
         private void OnfWSConsultaEnderecosClienteOperationCompleted(object arg) {
-            if ((this.s != null)) {
+            if ((this.fWSConsultaEnderecosClienteCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.s(this, new fWSConsultaEnderecosClienteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSConsultaEnderecosClienteCompletedEvent(this, new fWSConsultaEnderecosClienteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -421,9 +421,9 @@ namespace lormero.Negocio.ws_Tray {
         /// Delivers to t, skipped when t is null.
         /// </summary>
         private void OnfWSFormasPagamentosDisponiveisOperationCompleted(object arg) {
-            if ((this.t != null)) {
+            if ((this.fWSFormasPagamentosDisponiveisCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.t(this, new fWSFormasPagamentosDisponiveisCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSFormasPagamentosDisponiveisCompletedEvent(this, new fWSFormasPagamentosDisponiveisCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -474,9 +474,9 @@ namespace lormero.Negocio.ws_Tray {
         /// Delivers to u, skipped when u is null.
         /// </summary>
         private void OnfWSExcluiEnderecoClienteOperationCompleted(object arg) {
-            if ((this.u != null)) {
+            if ((this.fWSExcluiEnderecoClienteCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.u(this, new fWSExcluiEnderecoClienteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSExcluiEnderecoClienteCompletedEvent(this, new fWSExcluiEnderecoClienteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -560,9 +560,9 @@ namespace lormero.Negocio.ws_Tray {
         /// Delivers to v, skipped when v is null.
         /// </summary>
         private void OnfWSCadastraClienteAvancadoOperationCompleted(object arg) {
-            if ((this.v != null)) {
+            if ((this.fWSCadastraClienteAvancadoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.v(this, new fWSCadastraClienteAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSCadastraClienteAvancadoCompletedEvent(this, new fWSCadastraClienteAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -612,9 +612,9 @@ namespace lormero.Negocio.ws_Tray {
         /// Delivers to w, skipped when w is null.
         /// </summary>
         private void OnfWSCadastraContatosClienteOperationCompleted(object arg) {
-            if ((this.w != null)) {
+            if ((this.fWSCadastraContatosClienteCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.w(this, new fWSCadastraContatosClienteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSCadastraContatosClienteCompletedEvent(this, new fWSCadastraContatosClienteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

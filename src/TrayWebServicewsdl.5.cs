@@ -5,8 +5,8 @@
  * Two Async overloads start the same request without blocking: the shorter one forwards with a
  * null userState, and the longer one creates that operation's SendOrPostCallback on first use and
  * calls InvokeAsync. When a reply arrives, the matching On...Completed method wraps the base
- * completion data into an operation-specific args object and passes it on through a short-named
- * member, and only when that member is non-null. Every operation takes pid_loja, plogin and psenha
+ * completion data into an operation-specific args object and passes it on through the member
+ * that holds the Completed event's handlers, and only when that member is non-null. Every operation takes pid_loja, plogin and psenha
  * first, and numeric fields travel as C# strings tagged xsd:integer.
  */
 namespace lormero.Negocio.ws_Tray {
@@ -100,14 +100,14 @@ namespace lormero.Negocio.ws_Tray {
             // When x is null, the outcome of the call is dropped, including any Error and the
             // Cancelled flag. x must therefore be set before the Async method is called if the
             // result matters.
-            if ((this.x != null)) {
+            if ((this.fWSCadastraEnderecoClienteCompletedEvent != null)) {
                 // Callbacks posted by InvokeAsync always carry this type, so the cast holds for
                 // them. Calling this method with any other object would throw
                 // InvalidCastException.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged inside
                 // fWSCadastraEnderecoClienteCompletedEventArgs, with this client as the sender.
-                this.x(this, new fWSCadastraEnderecoClienteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSCadastraEnderecoClienteCompletedEvent(this, new fWSCadastraEnderecoClienteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -179,12 +179,12 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSRelacionaDescontoAcrescimoProdutoOperationCompleted(object arg) {
             // With y null, the result and any error of the discount call are discarded.
-            if ((this.y != null)) {
+            if ((this.fWSRelacionaDescontoAcrescimoProdutoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The completion data reaches y as
                 // fWSRelacionaDescontoAcrescimoProdutoCompletedEventArgs, with the client as
                 // sender.
-                this.y(this, new fWSRelacionaDescontoAcrescimoProdutoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSRelacionaDescontoAcrescimoProdutoCompletedEvent(this, new fWSRelacionaDescontoAcrescimoProdutoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -265,11 +265,11 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSCadastraListaEnderecoOperationCompleted(object arg) {
             // Nothing is reported when z is null, so the new id_endereco is lost as well.
-            if ((this.z != null)) {
+            if ((this.fWSCadastraListaEnderecoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The full Results array, id_endereco included, is handed on inside
                 // fWSCadastraListaEnderecoCompletedEventArgs.
-                this.z(this, new fWSCadastraListaEnderecoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSCadastraListaEnderecoCompletedEvent(this, new fWSCadastraListaEnderecoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -344,11 +344,11 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSCadastraEnderecoClienteAvancadoOperationCompleted(object arg) {
             // With aa null, the completion, the returned id and any error are all discarded.
-            if ((this.aa != null)) {
+            if ((this.fWSCadastraEnderecoClienteAvancadoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, with status at 0 and id at 1, are handed on inside
                 // fWSCadastraEnderecoClienteAvancadoCompletedEventArgs.
-                this.aa(this, new fWSCadastraEnderecoClienteAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSCadastraEnderecoClienteAvancadoCompletedEvent(this, new fWSCadastraEnderecoClienteAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -409,11 +409,11 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSImportaClientesOperationCompleted(object arg) {
             // When ab is null, the fetched array is dropped without notice.
-            if ((this.ab != null)) {
+            if ((this.fWSImportaClientesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The Cliente array stays inside Results at index 0 of the
                 // fWSImportaClientesCompletedEventArgs passed to ab.
-                this.ab(this, new fWSImportaClientesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSImportaClientesCompletedEvent(this, new fWSImportaClientesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -469,10 +469,10 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSImportaClientesAvancadoOperationCompleted(object arg) {
             // Without ac, the ClienteAvancado results and any error are discarded.
-            if ((this.ac != null)) {
+            if ((this.fWSImportaClientesAvancadoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results are handed on inside fWSImportaClientesAvancadoCompletedEventArgs.
-                this.ac(this, new fWSImportaClientesAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSImportaClientesAvancadoCompletedEvent(this, new fWSImportaClientesAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -529,10 +529,10 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSImportaClientesComPedidoOperationCompleted(object arg) {
             // When ad is null, nothing is reported.
-            if ((this.ad != null)) {
+            if ((this.fWSImportaClientesComPedidoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results are handed on inside fWSImportaClientesComPedidoCompletedEventArgs.
-                this.ad(this, new fWSImportaClientesComPedidoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSImportaClientesComPedidoCompletedEvent(this, new fWSImportaClientesComPedidoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -589,11 +589,11 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSImportaClientesComPedidoAvancadoOperationCompleted(object arg) {
             // When ae is null, the results are dropped.
-            if ((this.ae != null)) {
+            if ((this.fWSImportaClientesComPedidoAvancadoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results are handed on inside
                 // fWSImportaClientesComPedidoAvancadoCompletedEventArgs.
-                this.ae(this, new fWSImportaClientesComPedidoAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSImportaClientesComPedidoAvancadoCompletedEvent(this, new fWSImportaClientesComPedidoAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -649,11 +649,11 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSImportaClientesSemDadosPedidoOperationCompleted(object arg) {
             // When af is null, the completion is silently discarded.
-            if ((this.af != null)) {
+            if ((this.fWSImportaClientesSemDadosPedidoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results are handed on inside fWSImportaClientesSemDadosPedidoCompletedEventArgs,
                 // with the client as sender.
-                this.af(this, new fWSImportaClientesSemDadosPedidoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSImportaClientesSemDadosPedidoCompletedEvent(this, new fWSImportaClientesSemDadosPedidoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -76,14 +76,14 @@ namespace lormero.Negocio.ws_Tray {
         private void OnfWSImportaClientesSemDadosPedidoAvancadoOperationCompleted(object arg) {
             // With no subscriber the outcome, including any error, is dropped without a trace, so
             // a handler must be attached before the Async method is called.
-            if ((this.ag != null)) {
+            if ((this.fWSImportaClientesSemDadosPedidoAvancadoCompletedEvent != null)) {
                 // InvokeAsync hands an InvokeCompletedEventArgs to this callback. It carries the
                 // decoded results, the exception if the call failed, the cancel flag and the
                 // caller's userState.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // All four values are copied into the operation-specific args type, and the proxy
                 // itself is passed as sender, so one handler can serve several proxies.
-                this.ag(this, new fWSImportaClientesSemDadosPedidoAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSImportaClientesSemDadosPedidoAvancadoCompletedEvent(this, new fWSImportaClientesSemDadosPedidoAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -134,12 +134,12 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSImportaClientePorIdOperationCompleted(object arg) {
             // No subscriber means the result is discarded.
-            if ((this.ah != null)) {
+            if ((this.fWSImportaClientePorIdCompletedEvent != null)) {
                 // The cast relies on InvokeAsync supplying this args type.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed through whole, so the typed args read the Cliente array from
                 // its first element, just as the blocking method does.
-                this.ah(this, new fWSImportaClientePorIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSImportaClientePorIdCompletedEvent(this, new fWSImportaClientePorIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -186,12 +186,12 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSImportaClientePorIdAvancadoOperationCompleted(object arg) {
             // With no handler attached, the call's outcome is lost.
-            if ((this.ai != null)) {
+            if ((this.fWSImportaClientePorIdAvancadoCompletedEvent != null)) {
                 // This cast is the same as in the other completion handlers.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are forwarded, so handlers must inspect them before reading
                 // the result.
-                this.ai(this, new fWSImportaClientePorIdAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSImportaClientePorIdAvancadoCompletedEvent(this, new fWSImportaClientePorIdAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -238,12 +238,12 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSImportaClientePorEmailOperationCompleted(object arg) {
             // The event is raised only when someone has subscribed.
-            if ((this.aj != null)) {
+            if ((this.fWSImportaClientePorEmailCompletedEvent != null)) {
                 // The args are unpacked from the framework's generic completion object.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The caller's userState returns here unchanged, so concurrent lookups can be
                 // matched to their requests.
-                this.aj(this, new fWSImportaClientePorEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSImportaClientePorEmailCompletedEvent(this, new fWSImportaClientePorEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -290,12 +290,12 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSImportaClientePorEmailAvancadoOperationCompleted(object arg) {
             // Without subscribers nothing is raised.
-            if ((this.ak != null)) {
+            if ((this.fWSImportaClientePorEmailAvancadoCompletedEvent != null)) {
                 // The framework's completion args are cast back from object.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, error, cancel flag and state are handed to the typed args in that
                 // order.
-                this.ak(this, new fWSImportaClientePorEmailAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSImportaClientePorEmailAvancadoCompletedEvent(this, new fWSImportaClientePorEmailAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -341,11 +341,11 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSImportaClientePorCPFOperationCompleted(object arg) {
             // Skips raising when nobody listens.
-            if ((this.al != null)) {
+            if ((this.fWSImportaClientePorCPFCompletedEvent != null)) {
                 // Unwraps the generic completion data.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Wraps it in the CPF-specific args, with this proxy as sender.
-                this.al(this, new fWSImportaClientePorCPFCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSImportaClientePorCPFCompletedEvent(this, new fWSImportaClientePorCPFCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -390,11 +390,11 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSImportaClientePorCPFAvancadoOperationCompleted(object arg) {
             // No handler means no notification.
-            if ((this.am != null)) {
+            if ((this.fWSImportaClientePorCPFAvancadoCompletedEvent != null)) {
                 // The framework's args are recovered by cast.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Raises the typed event with all four completion values.
-                this.am(this, new fWSImportaClientePorCPFAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSImportaClientePorCPFAvancadoCompletedEvent(this, new fWSImportaClientePorCPFAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -440,11 +440,11 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSImportaClientePorCNPJOperationCompleted(object arg) {
             // Only raised when subscribed.
-            if ((this.an != null)) {
+            if ((this.fWSImportaClientePorCNPJCompletedEvent != null)) {
                 // Unwraps the completion object.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Builds the CNPJ-specific args and raises the event.
-                this.an(this, new fWSImportaClientePorCNPJCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSImportaClientePorCNPJCompletedEvent(this, new fWSImportaClientePorCNPJCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -488,11 +488,11 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSImportaClientePorCNPJAvancadoOperationCompleted(object arg) {
             // Nothing is raised without a handler.
-            if ((this.ao != null)) {
+            if ((this.fWSImportaClientePorCNPJAvancadoCompletedEvent != null)) {
                 // Casts the framework's argument back to its real type.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Raises the typed event, with this proxy as sender.
-                this.ao(this, new fWSImportaClientePorCNPJAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSImportaClientePorCNPJAvancadoCompletedEvent(this, new fWSImportaClientePorCNPJAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -538,11 +538,11 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSImportaClientePorPedidoAvancadoOperationCompleted(object arg) {
             // Skipped when nobody subscribed.
-            if ((this.ap != null)) {
+            if ((this.fWSImportaClientePorPedidoAvancadoCompletedEvent != null)) {
                 // Unwraps the generic completion.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Raises the typed event with results, error, cancel flag and state.
-                this.ap(this, new fWSImportaClientePorPedidoAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSImportaClientePorPedidoAvancadoCompletedEvent(this, new fWSImportaClientePorPedidoAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -597,11 +597,11 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSImportaPedidosOperationCompleted(object arg) {
             // Only raised when a handler is attached.
-            if ((this.aq != null)) {
+            if ((this.fWSImportaPedidosCompletedEvent != null)) {
                 // Recovers the framework's completion args.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Raises the order-import event with all four completion values.
-                this.aq(this, new fWSImportaPedidosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSImportaPedidosCompletedEvent(this, new fWSImportaPedidosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -647,11 +647,11 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSImportaPedidoPorIdOperationCompleted(object arg) {
             // No subscriber means no event.
-            if ((this.ar != null)) {
+            if ((this.fWSImportaPedidoPorIdCompletedEvent != null)) {
                 // Unwraps the completion.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Raises the typed event with results, error, cancel flag and state.
-                this.ar(this, new fWSImportaPedidoPorIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSImportaPedidoPorIdCompletedEvent(this, new fWSImportaPedidoPorIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -39,11 +39,11 @@ namespace lormero.Negocio.ws_Tray {
         /// without notice.
         /// </summary>
         private void OnfWSImportaItensPedidosOperationCompleted(object arg) {
-            if ((this.at != null)) {
+            if ((this.fWSImportaItensPedidosCompletedEvent != null)) {
                 // Results, Error and Cancelled are copied into the typed event args; on error or
                 // cancel the results are not usable, so handlers must check Error first.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.at(this, new fWSImportaItensPedidosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSImportaItensPedidosCompletedEvent(this, new fWSImportaItensPedidosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -89,9 +89,9 @@ namespace lormero.Negocio.ws_Tray {
         /// If au is null when the call completes, the result and any error are lost.
         /// </summary>
         private void OnfWSImportaItensPedidoPorIdOperationCompleted(object arg) {
-            if ((this.au != null)) {
+            if ((this.fWSImportaItensPedidoPorIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.au(this, new fWSImportaItensPedidoPorIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSImportaItensPedidoPorIdCompletedEvent(this, new fWSImportaItensPedidoPorIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -142,9 +142,9 @@ namespace lormero.Negocio.ws_Tray {
         /// If av is null on completion, the instalments and any error are discarded.
         /// </summary>
         private void OnfWSImportaParcelasPedidosOperationCompleted(object arg) {
-            if ((this.av != null)) {
+            if ((this.fWSImportaParcelasPedidosCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.av(this, new fWSImportaParcelasPedidosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSImportaParcelasPedidosCompletedEvent(this, new fWSImportaParcelasPedidosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -185,9 +185,9 @@ namespace lormero.Negocio.ws_Tray {
         /// If aw is null on completion, nothing is raised.
         /// </summary>
         private void OnfWSImportaParcelasPedidoPorIdOperationCompleted(object arg) {
-            if ((this.aw != null)) {
+            if ((this.fWSImportaParcelasPedidoPorIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aw(this, new fWSImportaParcelasPedidoPorIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSImportaParcelasPedidoPorIdCompletedEvent(this, new fWSImportaParcelasPedidoPorIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -244,9 +244,9 @@ namespace lormero.Negocio.ws_Tray {
         /// If ax is null on completion, the status and any error are dropped.
         /// </summary>
         private void OnfWSAtualizaPrecoProdutoOperationCompleted(object arg) {
-            if ((this.ax != null)) {
+            if ((this.fWSAtualizaPrecoProdutoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ax(this, new fWSAtualizaPrecoProdutoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSAtualizaPrecoProdutoCompletedEvent(this, new fWSAtualizaPrecoProdutoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -292,9 +292,9 @@ namespace lormero.Negocio.ws_Tray {
         /// If ay is null on completion, nothing is raised.
         /// </summary>
         private void OnfWSAtualizaProdutoDisponivelOperationCompleted(object arg) {
-            if ((this.ay != null)) {
+            if ((this.fWSAtualizaProdutoDisponivelCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ay(this, new fWSAtualizaProdutoDisponivelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSAtualizaProdutoDisponivelCompletedEvent(this, new fWSAtualizaProdutoDisponivelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -343,9 +343,9 @@ namespace lormero.Negocio.ws_Tray {
         /// If az is null on completion, the result is dropped.
         /// </summary>
         private void OnfWSAtualizaEstoqueProdutoOperationCompleted(object arg) {
-            if ((this.az != null)) {
+            if ((this.fWSAtualizaEstoqueProdutoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.az(this, new fWSAtualizaEstoqueProdutoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSAtualizaEstoqueProdutoCompletedEvent(this, new fWSAtualizaEstoqueProdutoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -389,9 +389,9 @@ namespace lormero.Negocio.ws_Tray {
         /// If ba is null on completion, nothing is raised.
         /// </summary>
         private void OnfWSAtualizaStatusPedidosOperationCompleted(object arg) {
-            if ((this.ba != null)) {
+            if ((this.fWSAtualizaStatusPedidosCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ba(this, new fWSAtualizaStatusPedidosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSAtualizaStatusPedidosCompletedEvent(this, new fWSAtualizaStatusPedidosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -426,9 +426,9 @@ namespace lormero.Negocio.ws_Tray {
         /// If bb is null on completion, the keys and any error are dropped.
         /// </summary>
         private void OnfWSChavesLojasOperationCompleted(object arg) {
-            if ((this.bb != null)) {
+            if ((this.fWSChavesLojasCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bb(this, new fWSChavesLojasCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSChavesLojasCompletedEvent(this, new fWSChavesLojasCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -472,9 +472,9 @@ namespace lormero.Negocio.ws_Tray {
         /// If bc is null on completion, nothing is raised.
         /// </summary>
         private void OnfWSAtualizaListaToDoOperationCompleted(object arg) {
-            if ((this.bc != null)) {
+            if ((this.fWSAtualizaListaToDoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bc(this, new fWSAtualizaListaToDoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSAtualizaListaToDoCompletedEvent(this, new fWSAtualizaListaToDoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -519,9 +519,9 @@ namespace lormero.Negocio.ws_Tray {
         /// If bd is null on completion, nothing is raised.
         /// </summary>
         private void OnfWSConsultaStatusPedidoOperationCompleted(object arg) {
-            if ((this.bd != null)) {
+            if ((this.fWSConsultaStatusPedidoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bd(this, new fWSConsultaStatusPedidoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSConsultaStatusPedidoCompletedEvent(this, new fWSConsultaStatusPedidoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -569,9 +569,9 @@ namespace lormero.Negocio.ws_Tray {
         /// If be is null on completion, nothing is raised.
         /// </summary>
         private void OnfWSConcultaStatusPedidoOperationCompleted(object arg) {
-            if ((this.be != null)) {
+            if ((this.fWSConcultaStatusPedidoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.be(this, new fWSConcultaStatusPedidoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSConcultaStatusPedidoCompletedEvent(this, new fWSConcultaStatusPedidoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -85,11 +85,11 @@ namespace lormero.Negocio.ws_Tray {
         /// is dropped silently, and that includes any Error from the call.
         /// </summary>
         private void OnfWSCadastraCompreJuntoOperationCompleted(object arg) {
-            if ((this.bf != null)) {
+            if ((this.fWSCadastraCompreJuntoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed through unchanged. Subscribers must check them
                 // before they read Results, because Results is not filled in when the call failed.
-                this.bf(this, new fWSCadastraCompreJuntoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSCadastraCompreJuntoCompletedEvent(this, new fWSCadastraCompreJuntoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -152,9 +152,9 @@ namespace lormero.Negocio.ws_Tray {
         }
 
         private void OnfWSCadastraCompreJuntoAvancadoOperationCompleted(object arg) {
-            if ((this.bg != null)) {
+            if ((this.fWSCadastraCompreJuntoAvancadoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bg(this, new fWSCadastraCompreJuntoAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSCadastraCompreJuntoAvancadoCompletedEvent(this, new fWSCadastraCompreJuntoAvancadoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -196,9 +196,9 @@ namespace lormero.Negocio.ws_Tray {
         }
 
         private void OnfWSRelacionaProdutoOperationCompleted(object arg) {
-            if ((this.bh != null)) {
+            if ((this.fWSRelacionaProdutoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bh(this, new fWSRelacionaProdutoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSRelacionaProdutoCompletedEvent(this, new fWSRelacionaProdutoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -241,9 +241,9 @@ namespace lormero.Negocio.ws_Tray {
         }
 
         private void OnfWSCadastraListaDesejosOperationCompleted(object arg) {
-            if ((this.bi != null)) {
+            if ((this.fWSCadastraListaDesejosCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bi(this, new fWSCadastraListaDesejosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSCadastraListaDesejosCompletedEvent(this, new fWSCadastraListaDesejosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -279,9 +279,9 @@ namespace lormero.Negocio.ws_Tray {
         }
 
         private void OnfWSCadastraListaProdutosOperationCompleted(object arg) {
-            if ((this.bj != null)) {
+            if ((this.fWSCadastraListaProdutosCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bj(this, new fWSCadastraListaProdutosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSCadastraListaProdutosCompletedEvent(this, new fWSCadastraListaProdutosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -317,9 +317,9 @@ namespace lormero.Negocio.ws_Tray {
         }
 
         private void OnfWSExcluiListaDesejosOperationCompleted(object arg) {
-            if ((this.bk != null)) {
+            if ((this.fWSExcluiListaDesejosCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bk(this, new fWSExcluiListaDesejosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSExcluiListaDesejosCompletedEvent(this, new fWSExcluiListaDesejosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -355,9 +355,9 @@ namespace lormero.Negocio.ws_Tray {
         }
 
         private void OnfWSExcluirProdutoListaOperationCompleted(object arg) {
-            if ((this.bl != null)) {
+            if ((this.fWSExcluirProdutoListaCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bl(this, new fWSExcluirProdutoListaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSExcluirProdutoListaCompletedEvent(this, new fWSExcluirProdutoListaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -396,9 +396,9 @@ namespace lormero.Negocio.ws_Tray {
         }
 
         private void OnfWSExportaPagamentosPedidoOperationCompleted(object arg) {
-            if ((this.bm != null)) {
+            if ((this.fWSExportaPagamentosPedidoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bm(this, new fWSExportaPagamentosPedidoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSExportaPagamentosPedidoCompletedEvent(this, new fWSExportaPagamentosPedidoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -437,9 +437,9 @@ namespace lormero.Negocio.ws_Tray {
         }
 
         private void OnfWSBuscavendaListasOperationCompleted(object arg) {
-            if ((this.bn != null)) {
+            if ((this.fWSBuscavendaListasCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bn(this, new fWSBuscavendaListasCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSBuscavendaListasCompletedEvent(this, new fWSBuscavendaListasCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -474,9 +474,9 @@ namespace lormero.Negocio.ws_Tray {
         }
 
         private void OnfWSBuscaListasOperationCompleted(object arg) {
-            if ((this.bo != null)) {
+            if ((this.fWSBuscaListasCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bo(this, new fWSBuscaListasCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSBuscaListasCompletedEvent(this, new fWSBuscaListasCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -524,9 +524,9 @@ namespace lormero.Negocio.ws_Tray {
         /// subscribers.
         /// </summary>
         private void OnfWSImportaListasDesejoOperationCompleted(object arg) {
-            if ((this.bp != null)) {
+            if ((this.fWSImportaListasDesejoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bp(this, new fWSImportaListasDesejoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSImportaListasDesejoCompletedEvent(this, new fWSImportaListasDesejoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -65,11 +65,11 @@ namespace lormero.Negocio.ws_Tray {
         private void OnfWSDadosRecursosExtrasOperationCompleted(object arg) {
             // If this field is null, nothing is raised and the outcome is dropped, including any
             // error.
-            if ((this.bq != null)) {
+            if ((this.fWSDadosRecursosExtrasCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The results, error, cancelled flag and userState are passed through unchanged.
                 // Read Error before touching the results.
-                this.bq(this, new fWSDadosRecursosExtrasCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSDadosRecursosExtrasCompletedEvent(this, new fWSDadosRecursosExtrasCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -115,9 +115,9 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSRelacionaClientePerfilOperationCompleted(object arg) {
             // When this field is null, the result and any error are discarded.
-            if ((this.br != null)) {
+            if ((this.fWSRelacionaClientePerfilCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.br(this, new fWSRelacionaClientePerfilCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSRelacionaClientePerfilCompletedEvent(this, new fWSRelacionaClientePerfilCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -168,9 +168,9 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSCadastraListaPrecoOperationCompleted(object arg) {
             // When this field is null, the outcome is silently dropped.
-            if ((this.bs != null)) {
+            if ((this.fWSCadastraListaPrecoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bs(this, new fWSCadastraListaPrecoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSCadastraListaPrecoCompletedEvent(this, new fWSCadastraListaPrecoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -224,9 +224,9 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSCadastraCamposGrupoImpostoOperationCompleted(object arg) {
             // When this field is null, the result and any error are lost.
-            if ((this.bt != null)) {
+            if ((this.fWSCadastraCamposGrupoImpostoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bt(this, new fWSCadastraCamposGrupoImpostoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSCadastraCamposGrupoImpostoCompletedEvent(this, new fWSCadastraCamposGrupoImpostoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -282,9 +282,9 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSCadastraGrupoImpostoOperationCompleted(object arg) {
             // When this field is null, the outcome is discarded.
-            if ((this.bu != null)) {
+            if ((this.fWSCadastraGrupoImpostoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bu(this, new fWSCadastraGrupoImpostoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSCadastraGrupoImpostoCompletedEvent(this, new fWSCadastraGrupoImpostoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -335,9 +335,9 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSRelacionaImpostoOperationCompleted(object arg) {
             // When this field is null, the results are lost.
-            if ((this.bv != null)) {
+            if ((this.fWSRelacionaImpostoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bv(this, new fWSRelacionaImpostoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSRelacionaImpostoCompletedEvent(this, new fWSRelacionaImpostoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -382,9 +382,9 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSConvertePedidoComissaoOperationCompleted(object arg) {
             // When this field is null, the outcome is dropped.
-            if ((this.bw != null)) {
+            if ((this.fWSConvertePedidoComissaoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bw(this, new fWSConvertePedidoComissaoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSConvertePedidoComissaoCompletedEvent(this, new fWSConvertePedidoComissaoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -431,9 +431,9 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSImportaGradePorCodReferenciaOperationCompleted(object arg) {
             // When this field is null, the results are lost.
-            if ((this.bx != null)) {
+            if ((this.fWSImportaGradePorCodReferenciaCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bx(this, new fWSImportaGradePorCodReferenciaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSImportaGradePorCodReferenciaCompletedEvent(this, new fWSImportaGradePorCodReferenciaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -480,9 +480,9 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSImportaCategoriaPorDescricaoOperationCompleted(object arg) {
             // When this field is null, the outcome is dropped.
-            if ((this.bz != null)) {
+            if ((this.fWSImportaCategoriaPorDescricaoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bz(this, new fWSImportaCategoriaPorDescricaoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSImportaCategoriaPorDescricaoCompletedEvent(this, new fWSImportaCategoriaPorDescricaoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -526,9 +526,9 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSImportaNotaFiscalPedidoOperationCompleted(object arg) {
             // When this field is null, the results are lost.
-            if ((this.ca != null)) {
+            if ((this.fWSImportaNotaFiscalPedidoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ca(this, new fWSImportaNotaFiscalPedidoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSImportaNotaFiscalPedidoCompletedEvent(this, new fWSImportaNotaFiscalPedidoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -576,9 +576,9 @@ namespace lormero.Negocio.ws_Tray {
         /// </summary>
         private void OnfWSCadastraNotaFiscalPedidoOperationCompleted(object arg) {
             // When this field is null, the outcome is dropped.
-            if ((this.cb != null)) {
+            if ((this.fWSCadastraNotaFiscalPedidoCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cb(this, new fWSCadastraNotaFiscalPedidoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.fWSCadastraNotaFiscalPedidoCompletedEvent(this, new fWSCadastraNotaFiscalPedidoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -163,159 +163,159 @@ namespace lormero.Negocio.ws_Tray {
         
         private bool useDefaultCredentialsSetExplicitly;
         
-        private fWSCadastraPerfilCompletedEventHandler a;
+        private fWSCadastraPerfilCompletedEventHandler fWSCadastraPerfilCompletedEvent;
         
-        private fWSCadastraCategoriaCompletedEventHandler b;
+        private fWSCadastraCategoriaCompletedEventHandler fWSCadastraCategoriaCompletedEvent;
         
-        private fWSCadastraMarcaCompletedEventHandler c;
+        private fWSCadastraMarcaCompletedEventHandler fWSCadastraMarcaCompletedEvent;
         
-        private fWSCadastraProdutoCompletedEventHandler d;
+        private fWSCadastraProdutoCompletedEventHandler fWSCadastraProdutoCompletedEvent;
         
-        private fWSImportaProdutoPorIDCompletedEventHandler f;
+        private fWSImportaProdutoPorIDCompletedEventHandler fWSImportaProdutoPorIDCompletedEvent;
         
-        private fWSImportaProdutoPorCodReferenciaCompletedEventHandler g;
+        private fWSImportaProdutoPorCodReferenciaCompletedEventHandler fWSImportaProdutoPorCodReferenciaCompletedEvent;
         
-        private fWSCadastraProdutoSimplesCompletedEventHandler h;
+        private fWSCadastraProdutoSimplesCompletedEventHandler fWSCadastraProdutoSimplesCompletedEvent;
         
-        private fWSCadastraCaracteristicaCompletedEventHandler i;
+        private fWSCadastraCaracteristicaCompletedEventHandler fWSCadastraCaracteristicaCompletedEvent;
         
-        private fWSRelacionaCategPerfilCompletedEventHandler j;
+        private fWSRelacionaCategPerfilCompletedEventHandler fWSRelacionaCategPerfilCompletedEvent;
         
-        private fWSRelacionaCaractPerfilCompletedEventHandler k;
+        private fWSRelacionaCaractPerfilCompletedEventHandler fWSRelacionaCaractPerfilCompletedEvent;
         
-        private fWSRelacionaCategProdutoCompletedEventHandler l;
+        private fWSRelacionaCategProdutoCompletedEventHandler fWSRelacionaCategProdutoCompletedEvent;
         
-        private fWSCadastraDadosProdutoCompletedEventHandler m;
+        private fWSCadastraDadosProdutoCompletedEventHandler fWSCadastraDadosProdutoCompletedEvent;
         
-        private fWSCadastraGradeProdutoCompletedEventHandler n;
+        private fWSCadastraGradeProdutoCompletedEventHandler fWSCadastraGradeProdutoCompletedEvent;
         
-        private fWSCadastraVariaProdutosCompletedEventHandler o;
+        private fWSCadastraVariaProdutosCompletedEventHandler fWSCadastraVariaProdutosCompletedEvent;
         
-        private fWSCadastraPromocaoCompletedEventHandler p;
+        private fWSCadastraPromocaoCompletedEventHandler fWSCadastraPromocaoCompletedEvent;
         
-        private fWSRelacionaPromoProdutoCompletedEventHandler q;
+        private fWSRelacionaPromoProdutoCompletedEventHandler fWSRelacionaPromoProdutoCompletedEvent;
         
-        private fWSCadastraClienteCompletedEventHandler r;
+        private fWSCadastraClienteCompletedEventHandler fWSCadastraClienteCompletedEvent;
         
-        private fWSConsultaEnderecosClienteCompletedEventHandler s;
+        private fWSConsultaEnderecosClienteCompletedEventHandler fWSConsultaEnderecosClienteCompletedEvent;
         
-        private fWSFormasPagamentosDisponiveisCompletedEventHandler t;
+        private fWSFormasPagamentosDisponiveisCompletedEventHandler fWSFormasPagamentosDisponiveisCompletedEvent;
         
-        private fWSExcluiEnderecoClienteCompletedEventHandler u;
+        private fWSExcluiEnderecoClienteCompletedEventHandler fWSExcluiEnderecoClienteCompletedEvent;
         
-        private fWSCadastraClienteAvancadoCompletedEventHandler v;
+        private fWSCadastraClienteAvancadoCompletedEventHandler fWSCadastraClienteAvancadoCompletedEvent;
         
-        private fWSCadastraContatosClienteCompletedEventHandler w;
+        private fWSCadastraContatosClienteCompletedEventHandler fWSCadastraContatosClienteCompletedEvent;
         
-        private fWSCadastraEnderecoClienteCompletedEventHandler x;
+        private fWSCadastraEnderecoClienteCompletedEventHandler fWSCadastraEnderecoClienteCompletedEvent;
         
-        private fWSRelacionaDescontoAcrescimoProdutoCompletedEventHandler y;
+        private fWSRelacionaDescontoAcrescimoProdutoCompletedEventHandler fWSRelacionaDescontoAcrescimoProdutoCompletedEvent;
         
-        private fWSCadastraListaEnderecoCompletedEventHandler z;
+        private fWSCadastraListaEnderecoCompletedEventHandler fWSCadastraListaEnderecoCompletedEvent;
         
-        private fWSCadastraEnderecoClienteAvancadoCompletedEventHandler aa;
+        private fWSCadastraEnderecoClienteAvancadoCompletedEventHandler fWSCadastraEnderecoClienteAvancadoCompletedEvent;
         
-        private fWSImportaClientesCompletedEventHandler ab;
+        private fWSImportaClientesCompletedEventHandler fWSImportaClientesCompletedEvent;
         
-        private fWSImportaClientesAvancadoCompletedEventHandler ac;
+        private fWSImportaClientesAvancadoCompletedEventHandler fWSImportaClientesAvancadoCompletedEvent;
         
-        private fWSImportaClientesComPedidoCompletedEventHandler ad;
+        private fWSImportaClientesComPedidoCompletedEventHandler fWSImportaClientesComPedidoCompletedEvent;
         
-        private fWSImportaClientesComPedidoAvancadoCompletedEventHandler ae;
+        private fWSImportaClientesComPedidoAvancadoCompletedEventHandler fWSImportaClientesComPedidoAvancadoCompletedEvent;
         
-        private fWSImportaClientesSemDadosPedidoCompletedEventHandler af;
+        private fWSImportaClientesSemDadosPedidoCompletedEventHandler fWSImportaClientesSemDadosPedidoCompletedEvent;
         
-        private fWSImportaClientesSemDadosPedidoAvancadoCompletedEventHandler ag;
+        private fWSImportaClientesSemDadosPedidoAvancadoCompletedEventHandler fWSImportaClientesSemDadosPedidoAvancadoCompletedEvent;
         
-        private fWSImportaClientePorIdCompletedEventHandler ah;
+        private fWSImportaClientePorIdCompletedEventHandler fWSImportaClientePorIdCompletedEvent;
         
-        private fWSImportaClientePorIdAvancadoCompletedEventHandler ai;
+        private fWSImportaClientePorIdAvancadoCompletedEventHandler fWSImportaClientePorIdAvancadoCompletedEvent;
         
-        private fWSImportaClientePorEmailCompletedEventHandler aj;
+        private fWSImportaClientePorEmailCompletedEventHandler fWSImportaClientePorEmailCompletedEvent;
         
-        private fWSImportaClientePorEmailAvancadoCompletedEventHandler ak;
+        private fWSImportaClientePorEmailAvancadoCompletedEventHandler fWSImportaClientePorEmailAvancadoCompletedEvent;
         
-        private fWSImportaClientePorCPFCompletedEventHandler al;
+        private fWSImportaClientePorCPFCompletedEventHandler fWSImportaClientePorCPFCompletedEvent;
         
-        private fWSImportaClientePorCPFAvancadoCompletedEventHandler am;
+        private fWSImportaClientePorCPFAvancadoCompletedEventHandler fWSImportaClientePorCPFAvancadoCompletedEvent;
         
-        private fWSImportaClientePorCNPJCompletedEventHandler an;
+        private fWSImportaClientePorCNPJCompletedEventHandler fWSImportaClientePorCNPJCompletedEvent;
         
-        private fWSImportaClientePorCNPJAvancadoCompletedEventHandler ao;
+        private fWSImportaClientePorCNPJAvancadoCompletedEventHandler fWSImportaClientePorCNPJAvancadoCompletedEvent;
         
-        private fWSImportaClientePorPedidoAvancadoCompletedEventHandler ap;
+        private fWSImportaClientePorPedidoAvancadoCompletedEventHandler fWSImportaClientePorPedidoAvancadoCompletedEvent;
         
-        private fWSImportaPedidosCompletedEventHandler aq;
+        private fWSImportaPedidosCompletedEventHandler fWSImportaPedidosCompletedEvent;
         
-        private fWSImportaPedidoPorIdCompletedEventHandler ar;
+        private fWSImportaPedidoPorIdCompletedEventHandler fWSImportaPedidoPorIdCompletedEvent;
         
-        private fWSImportaItensPedidosCompletedEventHandler at;
+        private fWSImportaItensPedidosCompletedEventHandler fWSImportaItensPedidosCompletedEvent;
         
-        private fWSImportaItensPedidoPorIdCompletedEventHandler au;
+        private fWSImportaItensPedidoPorIdCompletedEventHandler fWSImportaItensPedidoPorIdCompletedEvent;
         
-        private fWSImportaParcelasPedidosCompletedEventHandler av;
+        private fWSImportaParcelasPedidosCompletedEventHandler fWSImportaParcelasPedidosCompletedEvent;
         
-        private fWSImportaParcelasPedidoPorIdCompletedEventHandler aw;
+        private fWSImportaParcelasPedidoPorIdCompletedEventHandler fWSImportaParcelasPedidoPorIdCompletedEvent;
         
-        private fWSAtualizaPrecoProdutoCompletedEventHandler ax;
+        private fWSAtualizaPrecoProdutoCompletedEventHandler fWSAtualizaPrecoProdutoCompletedEvent;
         
-        private fWSAtualizaProdutoDisponivelCompletedEventHandler ay;
+        private fWSAtualizaProdutoDisponivelCompletedEventHandler fWSAtualizaProdutoDisponivelCompletedEvent;
         
-        private fWSAtualizaEstoqueProdutoCompletedEventHandler az;
+        private fWSAtualizaEstoqueProdutoCompletedEventHandler fWSAtualizaEstoqueProdutoCompletedEvent;
         
-        private fWSAtualizaStatusPedidosCompletedEventHandler ba;
+        private fWSAtualizaStatusPedidosCompletedEventHandler fWSAtualizaStatusPedidosCompletedEvent;
         
-        private fWSChavesLojasCompletedEventHandler bb;
+        private fWSChavesLojasCompletedEventHandler fWSChavesLojasCompletedEvent;
         
-        private fWSAtualizaListaToDoCompletedEventHandler bc;
+        private fWSAtualizaListaToDoCompletedEventHandler fWSAtualizaListaToDoCompletedEvent;
         
-        private fWSConsultaStatusPedidoCompletedEventHandler bd;
+        private fWSConsultaStatusPedidoCompletedEventHandler fWSConsultaStatusPedidoCompletedEvent;
         
-        private fWSConcultaStatusPedidoCompletedEventHandler be;
+        private fWSConcultaStatusPedidoCompletedEventHandler fWSConcultaStatusPedidoCompletedEvent;
         
-        private fWSCadastraCompreJuntoCompletedEventHandler bf;
+        private fWSCadastraCompreJuntoCompletedEventHandler fWSCadastraCompreJuntoCompletedEvent;
         
-        private fWSCadastraCompreJuntoAvancadoCompletedEventHandler bg;
+        private fWSCadastraCompreJuntoAvancadoCompletedEventHandler fWSCadastraCompreJuntoAvancadoCompletedEvent;
         
-        private fWSRelacionaProdutoCompletedEventHandler bh;
+        private fWSRelacionaProdutoCompletedEventHandler fWSRelacionaProdutoCompletedEvent;
         
-        private fWSCadastraListaDesejosCompletedEventHandler bi;
+        private fWSCadastraListaDesejosCompletedEventHandler fWSCadastraListaDesejosCompletedEvent;
         
-        private fWSCadastraListaProdutosCompletedEventHandler bj;
+        private fWSCadastraListaProdutosCompletedEventHandler fWSCadastraListaProdutosCompletedEvent;
         
-        private fWSExcluiListaDesejosCompletedEventHandler bk;
+        private fWSExcluiListaDesejosCompletedEventHandler fWSExcluiListaDesejosCompletedEvent;
         
-        private fWSExcluirProdutoListaCompletedEventHandler bl;
+        private fWSExcluirProdutoListaCompletedEventHandler fWSExcluirProdutoListaCompletedEvent;
         
-        private fWSExportaPagamentosPedidoCompletedEventHandler bm;
+        private fWSExportaPagamentosPedidoCompletedEventHandler fWSExportaPagamentosPedidoCompletedEvent;
         
-        private fWSBuscavendaListasCompletedEventHandler bn;
+        private fWSBuscavendaListasCompletedEventHandler fWSBuscavendaListasCompletedEvent;
         
-        private fWSBuscaListasCompletedEventHandler bo;
+        private fWSBuscaListasCompletedEventHandler fWSBuscaListasCompletedEvent;
         
-        private fWSImportaListasDesejoCompletedEventHandler bp;
+        private fWSImportaListasDesejoCompletedEventHandler fWSImportaListasDesejoCompletedEvent;
         
-        private fWSDadosRecursosExtrasCompletedEventHandler bq;
+        private fWSDadosRecursosExtrasCompletedEventHandler fWSDadosRecursosExtrasCompletedEvent;
         
-        private fWSRelacionaClientePerfilCompletedEventHandler br;
+        private fWSRelacionaClientePerfilCompletedEventHandler fWSRelacionaClientePerfilCompletedEvent;
         
-        private fWSCadastraListaPrecoCompletedEventHandler bs;
+        private fWSCadastraListaPrecoCompletedEventHandler fWSCadastraListaPrecoCompletedEvent;
         
-        private fWSCadastraCamposGrupoImpostoCompletedEventHandler bt;
+        private fWSCadastraCamposGrupoImpostoCompletedEventHandler fWSCadastraCamposGrupoImpostoCompletedEvent;
         
-        private fWSCadastraGrupoImpostoCompletedEventHandler bu;
+        private fWSCadastraGrupoImpostoCompletedEventHandler fWSCadastraGrupoImpostoCompletedEvent;
         
-        private fWSRelacionaImpostoCompletedEventHandler bv;
+        private fWSRelacionaImpostoCompletedEventHandler fWSRelacionaImpostoCompletedEvent;
         
-        private fWSConvertePedidoComissaoCompletedEventHandler bw;
+        private fWSConvertePedidoComissaoCompletedEventHandler fWSConvertePedidoComissaoCompletedEvent;
         
-        private fWSImportaGradePorCodReferenciaCompletedEventHandler bx;
+        private fWSImportaGradePorCodReferenciaCompletedEventHandler fWSImportaGradePorCodReferenciaCompletedEvent;
         
-        private fWSImportaCategoriaPorDescricaoCompletedEventHandler bz;
+        private fWSImportaCategoriaPorDescricaoCompletedEventHandler fWSImportaCategoriaPorDescricaoCompletedEvent;
         
-        private fWSImportaNotaFiscalPedidoCompletedEventHandler ca;
+        private fWSImportaNotaFiscalPedidoCompletedEventHandler fWSImportaNotaFiscalPedidoCompletedEvent;
         
-        private fWSCadastraNotaFiscalPedidoCompletedEventHandler cb;
+        private fWSCadastraNotaFiscalPedidoCompletedEventHandler fWSCadastraNotaFiscalPedidoCompletedEvent;
         
         /// <remarks/>
         public TrayWebServicewsdl() {
