@@ -5,7 +5,7 @@ using Xunit;
 using static lormero.Negocio.Tests.Store;
 
 namespace lormero.Negocio.Tests {
-    // The catalogue jobs, each through TrayWebServicewsdl against the stand-in.
+    // The catalogue operations, each through TrayWebServicewsdl against the stand-in.
     public class CatalogueTests {
         readonly TrayWebServicewsdl c = Client();
 

@@ -5,7 +5,7 @@ using Xunit;
 using static lormero.Negocio.Tests.Store;
 
 namespace lormero.Negocio.Tests {
-    // The customer jobs, each through TrayWebServicewsdl against the stand-in.
+    // The customer operations, each through TrayWebServicewsdl against the stand-in.
     public class CustomerTests {
         readonly TrayWebServicewsdl c = Client();
 

@@ -6,7 +6,7 @@ using Xunit;
 using static lormero.Negocio.Tests.Store;
 
 namespace lormero.Negocio.Tests {
-    // The wish list, store key, tax and extra-data jobs, each through TrayWebServicewsdl against the stand-in.
+    // The wish list, store key, tax and extra-data operations, each through TrayWebServicewsdl against the stand-in.
     public class ListTests {
         readonly TrayWebServicewsdl c = Client();
 

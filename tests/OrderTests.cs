@@ -6,7 +6,7 @@ using Xunit;
 using static lormero.Negocio.Tests.Store;
 
 namespace lormero.Negocio.Tests {
-    // The order jobs, each through TrayWebServicewsdl against the stand-in. Orders 1-3 of data.xml
+    // The order operations, each through TrayWebServicewsdl against the stand-in. Orders 1-3 of data.xml
     // are only read; order 4 is the one whose status these tests change.
     public class OrderTests {
         readonly TrayWebServicewsdl c = Client();
