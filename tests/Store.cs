@@ -12,7 +12,7 @@ namespace lormero.Negocio.Tests {
     public static class Store {
         public const string Loja = "1", Login = "lojista", Senha = "segredo";
 
-        static readonly StandInServer server = new StandInServer(0, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.xml"));
+        static readonly StandInServer server = new StandInServer(0, Path.Combine(Path.GetDirectoryName(typeof(Store).Assembly.Location), "data.xml"));
 
         public static TrayWebServicewsdl Client() {
             return new TrayWebServicewsdl { Url = "http://127.0.0.1:" + server.Port + "/ws_servidor.php" };
